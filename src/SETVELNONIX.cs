@@ -1,0 +1,486 @@
+#pragma warning disable 1591
+
+namespace VELNONIX {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class SETVELNONIX : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ABPOSDataTable : global::System.Data.TypedTableBase<ABPOSRow> {
+            
+            /// <summary>
+            /// Builds every column of the table and then gives each a default value. Columns are
+            /// added in a fixed order, and that order sets each column's ordinal. Code that reads
+            /// cells by index, or relies on the order of the XML elements, breaks if columns are
+            /// reordered. Defaults are set only after all columns exist, so the order of those
+            /// assignments does not matter.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                // Every column uses MappingType.Element, so in the typed schema and in DataSet XML
+                // each value is written as a child element named after the column's ColumnName.
+                this.columnSALESREPLAY = new global::System.Data.DataColumn("SALESREPLAY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSALESREPLAY);
+                // Dates in this table are held as decimal rather than DateTime, and their default
+                // is 0. So 0 is what a date left unset on a new row reads as, and date comparisons
+                // here are numeric.
+                this.columnSBEAMDATE = new global::System.Data.DataColumn("SBEAMDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSBEAMDATE);
+                // Text columns default to a single space, not an empty string.
+                // string.IsNullOrEmpty returns false for that default, so a test for "not set" has
+                // to trim or compare with " " as well.
+                this.columnGPBORDER = new global::System.Data.DataColumn("GPBORDER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGPBORDER);
+                this.columnVKPZUGET = new global::System.Data.DataColumn("VKPZUGET", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPZUGET);
+                this.columnVKPRESERV = new global::System.Data.DataColumn("VKPRESERV", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPRESERV);
+                this.columnBMBEM = new global::System.Data.DataColumn("BMBEM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBMBEM);
+                this.columnWEFTYARNSTATUS = new global::System.Data.DataColumn("WEFTYARNSTATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWEFTYARNSTATUS);
+                this.columnABPWVDAT = new global::System.Data.DataColumn("ABPWVDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPWVDAT);
+                // VWBEAMDIFF gets no DefaultValue below, and neither does VWBEAMDIFPEC. On a new
+                // row both stay DBNull, unlike the blank default of the other text columns, so
+                // readers must handle DBNull here.
+                this.columnVWBEAMDIFF = new global::System.Data.DataColumn("VWBEAMDIFF", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWBEAMDIFF);
+                this.columnVWBEAMDIFPEC = new global::System.Data.DataColumn("VWBEAMDIFPEC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWBEAMDIFPEC);
+                // FNGRSHRINK is text even though other difference and length figures are decimal.
+                // Its blank default is not a valid decimal, so decimal.Parse on an unset value
+                // throws FormatException.
+                this.columnFNGRSHRINK = new global::System.Data.DataColumn("FNGRSHRINK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFNGRSHRINK);
+                this.columnABEAMNO = new global::System.Data.DataColumn("ABEAMNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABEAMNO);
+                this.columnARTICLE = new global::System.Data.DataColumn("ARTICLE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnARTICLE);
+                // The order key parts VKPAUFNUM, VKPAUFKRS, VKPAUFLFD and VKPAUFPOS are strings.
+                // Matching and sorting on them are by text, so "01" and "1" are different keys and
+                // "10" sorts before "9".
+                this.columnVKPAUFNUM = new global::System.Data.DataColumn("VKPAUFNUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPAUFNUM);
+                this.columnVKPAUFKRS = new global::System.Data.DataColumn("VKPAUFKRS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPAUFKRS);
+                this.columnVKPAUFLFD = new global::System.Data.DataColumn("VKPAUFLFD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPAUFLFD);
+                this.columnVKPAUFPOS = new global::System.Data.DataColumn("VKPAUFPOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPAUFPOS);
+                this.columnVKPPOSTYP = new global::System.Data.DataColumn("VKPPOSTYP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPPOSTYP);
+                this.columnVKPNEUDAT = new global::System.Data.DataColumn("VKPNEUDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPNEUDAT);
+                this.columnVKPAENDDAT = new global::System.Data.DataColumn("VKPAENDDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPAENDDAT);
+                this.columnVKPLIEFTERM = new global::System.Data.DataColumn("VKPLIEFTERM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPLIEFTERM);
+                this.columnKDKUNDNA = new global::System.Data.DataColumn("KDKUNDNA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKDKUNDNA);
+                this.columnVKPMENGE1 = new global::System.Data.DataColumn("VKPMENGE1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPMENGE1);
+                this.columnSTDBATCHNO = new global::System.Data.DataColumn("STDBATCHNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTDBATCHNO);
+                this.columnVKPWUTERM = new global::System.Data.DataColumn("VKPWUTERM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVKPWUTERM);
+                // The ColumnName here is "ABARESQTY", while the field and its accessors use
+                // ABARESMG. Lookups by name, such as Columns["..."], row["..."], bindings, sort
+                // strings and filter expressions, must use "ABARESQTY". "ABARESMG" finds no
+                // column.
+                this.columnABARESMG = new global::System.Data.DataColumn("ABARESQTY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                // These three extended properties record the generator-side names, meaning the
+                // table property, the field and the user-visible column name. They keep the
+                // designer mapping ABARESMG to "ABARESQTY" when the schema is regenerated. Keep
+                // them in step with the name passed to the constructor.
+                this.columnABARESMG.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "ABARESMGColumn");
+                this.columnABARESMG.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnABARESMG");
+                this.columnABARESMG.ExtendedProperties.Add("Generator_UserColumnName", "ABARESQTY");
+                base.Columns.Add(this.columnABARESMG);
+                // WBAUFKRS, WBAUFLFD and WBAUFPOS are text like the other order-key parts, and
+                // they too default to a blank. A new row without them set carries " " in each
+                // part, not a missing value.
+                this.columnWBAUFKRS = new global::System.Data.DataColumn("WBAUFKRS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWBAUFKRS);
+                this.columnWBAUFLFD = new global::System.Data.DataColumn("WBAUFLFD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWBAUFLFD);
+                this.columnWBAUFPOS = new global::System.Data.DataColumn("WBAUFPOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWBAUFPOS);
+                this.columnGREEDNO = new global::System.Data.DataColumn("GREEDNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGREEDNO);
+                // Planned and actual lengths, such as GREIGEPLANLENGTH, FPLANLENG and FACTLENG,
+                // are decimal with a default of 0. A planned-versus-actual ratio computed from a
+                // fresh row divides by zero unless the 0 default is checked first.
+                this.columnGREIGEPLANLENGTH = new global::System.Data.DataColumn("GREIGEPLANLENGTH", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGREIGEPLANLENGTH);
+                this.columnFPLANLENG = new global::System.Data.DataColumn("FPLANLENG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFPLANLENG);
+                this.columnFACTLENG = new global::System.Data.DataColumn("FACTLENG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFACTLENG);
+                this.columnVWFARBE = new global::System.Data.DataColumn("VWFARBE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWFARBE);
+                this.columnGWEFTDEN = new global::System.Data.DataColumn("GWEFTDEN", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGWEFTDEN);
+                this.columnBEAMALENG = new global::System.Data.DataColumn("BEAMALENG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEAMALENG);
+                this.columnVWDIFFAP = new global::System.Data.DataColumn("VWDIFFAP", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWDIFFAP);
+                this.columnVWORDERNUM = new global::System.Data.DataColumn("VWORDERNUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWORDERNUM);
+                this.columnACTWEAVEIN = new global::System.Data.DataColumn("ACTWEAVEIN", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACTWEAVEIN);
+                this.columnSPRODUCER = new global::System.Data.DataColumn("SPRODUCER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPRODUCER);
+                this.columnFPRODUCER = new global::System.Data.DataColumn("FPRODUCER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFPRODUCER);
+                this.columnGPRODUCER = new global::System.Data.DataColumn("GPRODUCER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGPRODUCER);
+                this.columnLSNAME1 = new global::System.Data.DataColumn("LSNAME1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLSNAME1);
+                this.columnYPRODUCER = new global::System.Data.DataColumn("YPRODUCER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYPRODUCER);
+                this.columnABPERLKZ = new global::System.Data.DataColumn("ABPERLKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPERLKZ);
+                this.columnABPERLDAT = new global::System.Data.DataColumn("ABPERLDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPERLDAT);
+                this.columnYSTARTDATE = new global::System.Data.DataColumn("YSTARTDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYSTARTDATE);
+                this.columnYARNUSAGE = new global::System.Data.DataColumn("YARNUSAGE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYARNUSAGE);
+                this.columnSBEAMNO = new global::System.Data.DataColumn("SBEAMNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSBEAMNO);
+                this.columnFREMARK = new global::System.Data.DataColumn("FREMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREMARK);
+                this.columnGLOOMNUM = new global::System.Data.DataColumn("GLOOMNUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGLOOMNUM);
+                // PLANFNVWDIFF and GRVWDIFF are decimal and default to 0, so a row where nothing
+                // was filled in reads as "no difference".
+                this.columnPLANFNVWDIFF = new global::System.Data.DataColumn("PLANFNVWDIFF", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPLANFNVWDIFF);
+                this.columnGRVWDIFF = new global::System.Data.DataColumn("GRVWDIFF", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGRVWDIFF);
+                // FNGRDIFF has no DefaultValue assignment below, so a new row leaves it DBNull,
+                // unlike its decimal neighbours. Typed reads of this column need an IsNull check
+                // first.
+                this.columnFNGRDIFF = new global::System.Data.DataColumn("FNGRDIFF", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFNGRDIFF);
+                this.columnSBEAMLENG = new global::System.Data.DataColumn("SBEAMLENG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSBEAMLENG);
+                this.columnGSTARTDATE = new global::System.Data.DataColumn("GSTARTDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGSTARTDATE);
+                this.columnSENDDATE = new global::System.Data.DataColumn("SENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSENDDATE);
+                this.columnGRALENG = new global::System.Data.DataColumn("GRALENG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGRALENG);
+                this.columnGWEFTINFO = new global::System.Data.DataColumn("GWEFTINFO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGWEFTINFO);
+                this.columnGWARPYARNINFO = new global::System.Data.DataColumn("GWARPYARNINFO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGWARPYARNINFO);
+                this.columnABPART = new global::System.Data.DataColumn("ABPART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPART);
+                this.columnABPVAR = new global::System.Data.DataColumn("ABPVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPVAR);
+                this.columnABPFARBE = new global::System.Data.DataColumn("ABPFARBE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPFARBE);
+                // The ColumnName is "ABPBESCHICH", while the field and its accessors use ABPGROE.
+                // Name-based access, data binding and filter or sort expressions must use
+                // "ABPBESCHICH".
+                this.columnABPGROE = new global::System.Data.DataColumn("ABPBESCHICH", typeof(string), null, global::System.Data.MappingType.Element);
+                // These extended properties keep the designer mapping ABPGROE to "ABPBESCHICH"
+                // when the schema is regenerated. Change them together with the constructor
+                // argument above.
+                this.columnABPGROE.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "ABPGROEColumn");
+                this.columnABPGROE.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnABPGROE");
+                this.columnABPGROE.ExtendedProperties.Add("Generator_UserColumnName", "ABPBESCHICH");
+                base.Columns.Add(this.columnABPGROE);
+                this.columnWPRODUCER = new global::System.Data.DataColumn("WPRODUCER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWPRODUCER);
+                this.columnWEAVINGIN = new global::System.Data.DataColumn("WEAVINGIN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWEAVINGIN);
+                this.columnREMARK2WVIN = new global::System.Data.DataColumn("REMARK2WVIN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMARK2WVIN);
+                this.columnSIZEBATCHNO = new global::System.Data.DataColumn("SIZEBATCHNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIZEBATCHNO);
+                this.columnHLTNUM = new global::System.Data.DataColumn("HLTNUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHLTNUM);
+                // GAKG1 through GAKG7 are seven separate decimal columns, each defaulting to 0. A
+                // sum across them counts unset slots as zero, for example 12.5 + 0 + 0 + 0 + 0 + 0
+                // + 0 = 12.5.
+                this.columnGAKG1 = new global::System.Data.DataColumn("GAKG1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAKG1);
+                this.columnGAKG2 = new global::System.Data.DataColumn("GAKG2", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAKG2);
+                this.columnGAKG3 = new global::System.Data.DataColumn("GAKG3", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAKG3);
+                this.columnGAKG4 = new global::System.Data.DataColumn("GAKG4", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAKG4);
+                this.columnGAKG5 = new global::System.Data.DataColumn("GAKG5", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAKG5);
+                this.columnGAKG6 = new global::System.Data.DataColumn("GAKG6", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAKG6);
+                this.columnGAKG7 = new global::System.Data.DataColumn("GAKG7", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAKG7);
+                this.columnVORDERDATE = new global::System.Data.DataColumn("VORDERDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVORDERDATE);
+                this.columnGAART = new global::System.Data.DataColumn("GAART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAART);
+                this.columnGAVAR = new global::System.Data.DataColumn("GAVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAVAR);
+                this.columnGAFARBE = new global::System.Data.DataColumn("GAFARBE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAFARBE);
+                this.columnGPSPPART = new global::System.Data.DataColumn("GPSPPART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGPSPPART);
+                // ZUEINTKG is text despite the quantity-like name. Its blank default does not
+                // parse as a number, so numeric use must handle " ".
+                this.columnZUEINTKG = new global::System.Data.DataColumn("ZUEINTKG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZUEINTKG);
+                this.columnZUNEUDAT = new global::System.Data.DataColumn("ZUNEUDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZUNEUDAT);
+                this.columnFNVKDIFF = new global::System.Data.DataColumn("FNVKDIFF", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFNVKDIFF);
+                this.columnJSPENDDATE = new global::System.Data.DataColumn("JSPENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJSPENDDATE);
+                this.columnJSAENDDATE = new global::System.Data.DataColumn("JSAENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJSAENDDATE);
+                this.columnGRPENDDATE = new global::System.Data.DataColumn("GRPENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGRPENDDATE);
+                this.columnGRAENDDATE = new global::System.Data.DataColumn("GRAENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGRAENDDATE);
+                this.columnVWAENDDATE = new global::System.Data.DataColumn("VWAENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWAENDDATE);
+                this.columnVWPENDDATE = new global::System.Data.DataColumn("VWPENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWPENDDATE);
+                this.columnVWPSTARTDATE = new global::System.Data.DataColumn("VWPSTARTDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVWPSTARTDATE);
+                this.columnYDAENDDATE = new global::System.Data.DataColumn("YDAENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYDAENDDATE);
+                this.columnYDPENDDATE = new global::System.Data.DataColumn("YDPENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYDPENDDATE);
+                this.columnWFAENDDATE = new global::System.Data.DataColumn("WFAENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWFAENDDATE);
+                this.columnWFPENDDATE = new global::System.Data.DataColumn("WFPENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWFPENDDATE);
+                this.columnFNPENDDATE = new global::System.Data.DataColumn("FNPENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFNPENDDATE);
+                this.columnFNAENDDATE = new global::System.Data.DataColumn("FNAENDDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFNAENDDATE);
+                // REMAINDAYS is a string, so sorting on it is by text ("10" before "9"). Its blank
+                // default does not parse as an integer.
+                this.columnREMAINDAYS = new global::System.Data.DataColumn("REMAINDAYS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMAINDAYS);
+                this.columnSTATUS = new global::System.Data.DataColumn("STATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTATUS);
+                this.columnABPAUFKRS = new global::System.Data.DataColumn("ABPAUFKRS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPAUFKRS);
+                this.columnABPAUFLFD = new global::System.Data.DataColumn("ABPAUFLFD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPAUFLFD);
+                this.columnABPAUFPOS = new global::System.Data.DataColumn("ABPAUFPOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPAUFPOS);
+                this.columnFORDERNUM = new global::System.Data.DataColumn("FORDERNUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORDERNUM);
+                // GISSUEDATE and FGETDATE hold dates as strings, while every other date column
+                // here is decimal. The two kinds cannot be compared directly, and the blank
+                // default is not a parseable date.
+                this.columnGISSUEDATE = new global::System.Data.DataColumn("GISSUEDATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGISSUEDATE);
+                this.columnGPCNUM = new global::System.Data.DataColumn("GPCNUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGPCNUM);
+                this.columnGWBORDER = new global::System.Data.DataColumn("GWBORDER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGWBORDER);
+                // GMETER, FMETER, GPCNUM and FPCNUM are text columns. Arithmetic on them needs
+                // parsing that tolerates the blank default.
+                this.columnGMETER = new global::System.Data.DataColumn("GMETER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGMETER);
+                this.columnABPLIEFDAT = new global::System.Data.DataColumn("ABPLIEFDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPLIEFDAT);
+                this.columnABPSTARTDAT = new global::System.Data.DataColumn("ABPSTARTDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPSTARTDAT);
+                this.columnFGETDATE = new global::System.Data.DataColumn("FGETDATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFGETDATE);
+                this.columnFPCNUM = new global::System.Data.DataColumn("FPCNUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFPCNUM);
+                this.columnFMETER = new global::System.Data.DataColumn("FMETER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFMETER);
+                this.columnFGWASTAGE = new global::System.Data.DataColumn("FGWASTAGE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFGWASTAGE);
+                this.columnFFINISH = new global::System.Data.DataColumn("FFINISH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFFINISH);
+                this.columnREMARK = new global::System.Data.DataColumn("REMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREMARK);
+                // Only the target quantities ABPSOLLMENGE1, 5 and 8 are columns here. Each
+                // defaults to 0.
+                this.columnABPSOLLMENGE1 = new global::System.Data.DataColumn("ABPSOLLMENGE1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPSOLLMENGE1);
+                this.columnABPSOLLMENGE5 = new global::System.Data.DataColumn("ABPSOLLMENGE5", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPSOLLMENGE5);
+                this.columnABPSOLLMENGE8 = new global::System.Data.DataColumn("ABPSOLLMENGE8", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPSOLLMENGE8);
+                this.columnABPRESMGE = new global::System.Data.DataColumn("ABPRESMGE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPRESMGE);
+                this.columnABPRESSTK = new global::System.Data.DataColumn("ABPRESSTK", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPRESSTK);
+                this.columnABPZUGET = new global::System.Data.DataColumn("ABPZUGET", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPZUGET);
+                this.columnABPAUFART = new global::System.Data.DataColumn("ABPAUFART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPAUFART);
+                this.columnABPZUGSTK = new global::System.Data.DataColumn("ABPZUGSTK", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABPZUGSTK);
+                this.columnJSPLANDATE = new global::System.Data.DataColumn("JSPLANDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJSPLANDATE);
+                this.columnJSACTDATE = new global::System.Data.DataColumn("JSACTDATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJSACTDATE);
+                // DefaultValue applies when a row is created from this table and a column is not
+                // given a value. Values loaded from the database replace it, including DBNull
+                // where the source returns NULL. A default of 0 or " " therefore marks a value
+                // never set on a new row, not a value read as empty.
+                this.columnSALESREPLAY.DefaultValue = ((decimal)(0));
+                this.columnSBEAMDATE.DefaultValue = ((decimal)(0));
+                // The default is a single space, as for every text column below. Code that writes
+                // rows back stores that space, not NULL, for fields the user never touched.
+                this.columnGPBORDER.DefaultValue = " ";
+                this.columnVKPZUGET.DefaultValue = ((decimal)(0));
+                this.columnVKPRESERV.DefaultValue = ((decimal)(0));
+                this.columnBMBEM.DefaultValue = " ";
+                this.columnWEFTYARNSTATUS.DefaultValue = " ";
+                this.columnABPWVDAT.DefaultValue = ((decimal)(0));
+                this.columnFNGRSHRINK.DefaultValue = " ";
+                this.columnABEAMNO.DefaultValue = " ";
+                this.columnARTICLE.DefaultValue = " ";
+                this.columnVKPAUFNUM.DefaultValue = " ";
+                this.columnVKPAUFKRS.DefaultValue = " ";
+                this.columnVKPAUFLFD.DefaultValue = " ";
+                this.columnVKPAUFPOS.DefaultValue = " ";
+                this.columnVKPPOSTYP.DefaultValue = " ";
+                this.columnVKPNEUDAT.DefaultValue = ((decimal)(0));
+                this.columnVKPAENDDAT.DefaultValue = ((decimal)(0));
+                this.columnVKPLIEFTERM.DefaultValue = ((decimal)(0));
+                this.columnKDKUNDNA.DefaultValue = " ";
+                this.columnVKPMENGE1.DefaultValue = ((decimal)(0));
+                this.columnSTDBATCHNO.DefaultValue = " ";
+                this.columnVKPWUTERM.DefaultValue = ((decimal)(0));
+                this.columnABARESMG.DefaultValue = ((decimal)(0));
+                this.columnWBAUFKRS.DefaultValue = " ";
+                this.columnWBAUFLFD.DefaultValue = " ";
+                this.columnWBAUFPOS.DefaultValue = " ";
+                this.columnGREEDNO.DefaultValue = " ";
+                this.columnGREIGEPLANLENGTH.DefaultValue = ((decimal)(0));
+                this.columnFPLANLENG.DefaultValue = ((decimal)(0));
+                this.columnFACTLENG.DefaultValue = ((decimal)(0));
+                this.columnVWFARBE.DefaultValue = " ";
+                this.columnGWEFTDEN.DefaultValue = ((decimal)(0));
+                this.columnBEAMALENG.DefaultValue = ((decimal)(0));
+                this.columnVWDIFFAP.DefaultValue = ((decimal)(0));
+                this.columnVWORDERNUM.DefaultValue = " ";
+                this.columnACTWEAVEIN.DefaultValue = ((decimal)(0));
+                this.columnSPRODUCER.DefaultValue = " ";
+                this.columnFPRODUCER.DefaultValue = " ";
+                this.columnGPRODUCER.DefaultValue = " ";
+                this.columnLSNAME1.DefaultValue = " ";
+                this.columnYPRODUCER.DefaultValue = " ";
+                this.columnABPERLKZ.DefaultValue = " ";
+                this.columnABPERLDAT.DefaultValue = ((decimal)(0));
+                this.columnYSTARTDATE.DefaultValue = ((decimal)(0));
+                this.columnYARNUSAGE.DefaultValue = " ";
+                this.columnSBEAMNO.DefaultValue = " ";
+                this.columnFREMARK.DefaultValue = " ";
+                this.columnGLOOMNUM.DefaultValue = " ";
+                this.columnPLANFNVWDIFF.DefaultValue = ((decimal)(0));
+                this.columnGRVWDIFF.DefaultValue = ((decimal)(0));
+                this.columnSBEAMLENG.DefaultValue = ((decimal)(0));
+                this.columnGSTARTDATE.DefaultValue = ((decimal)(0));
+                this.columnSENDDATE.DefaultValue = ((decimal)(0));
+                this.columnGRALENG.DefaultValue = ((decimal)(0));
+                this.columnGWEFTINFO.DefaultValue = " ";
+                this.columnGWARPYARNINFO.DefaultValue = " ";
+                this.columnABPART.DefaultValue = " ";
+                this.columnABPVAR.DefaultValue = " ";
+                this.columnABPFARBE.DefaultValue = " ";
+                this.columnABPGROE.DefaultValue = " ";
+                this.columnWPRODUCER.DefaultValue = " ";
+                this.columnWEAVINGIN.DefaultValue = " ";
+                this.columnREMARK2WVIN.DefaultValue = " ";
+                this.columnSIZEBATCHNO.DefaultValue = " ";
+                this.columnHLTNUM.DefaultValue = " ";
+                this.columnGAKG1.DefaultValue = ((decimal)(0));
+                this.columnGAKG2.DefaultValue = ((decimal)(0));
+                this.columnGAKG3.DefaultValue = ((decimal)(0));
+                this.columnGAKG4.DefaultValue = ((decimal)(0));
+                this.columnGAKG5.DefaultValue = ((decimal)(0));
+                this.columnGAKG6.DefaultValue = ((decimal)(0));
+                this.columnGAKG7.DefaultValue = ((decimal)(0));
+                this.columnVORDERDATE.DefaultValue = ((decimal)(0));
+                this.columnGAART.DefaultValue = " ";
+                this.columnGAVAR.DefaultValue = " ";
+                this.columnGAFARBE.DefaultValue = " ";
+                this.columnGPSPPART.DefaultValue = " ";
+                this.columnZUEINTKG.DefaultValue = " ";
+                this.columnZUNEUDAT.DefaultValue = ((decimal)(0));
+                this.columnFNVKDIFF.DefaultValue = " ";
+                this.columnJSPENDDATE.DefaultValue = ((decimal)(0));
+                this.columnJSAENDDATE.DefaultValue = ((decimal)(0));
+                this.columnGRPENDDATE.DefaultValue = ((decimal)(0));
+                this.columnGRAENDDATE.DefaultValue = ((decimal)(0));
+                this.columnVWAENDDATE.DefaultValue = ((decimal)(0));
+                this.columnVWPENDDATE.DefaultValue = ((decimal)(0));
+                this.columnVWPSTARTDATE.DefaultValue = ((decimal)(0));
+                this.columnYDAENDDATE.DefaultValue = ((decimal)(0));
+                this.columnYDPENDDATE.DefaultValue = ((decimal)(0));
+                this.columnWFAENDDATE.DefaultValue = ((decimal)(0));
+                this.columnWFPENDDATE.DefaultValue = ((decimal)(0));
+                this.columnFNPENDDATE.DefaultValue = ((decimal)(0));
+                this.columnFNAENDDATE.DefaultValue = ((decimal)(0));
+                this.columnREMAINDAYS.DefaultValue = " ";
+                this.columnSTATUS.DefaultValue = " ";
+                this.columnABPAUFKRS.DefaultValue = " ";
+                this.columnABPAUFLFD.DefaultValue = " ";
+                this.columnABPAUFPOS.DefaultValue = " ";
+                this.columnFORDERNUM.DefaultValue = " ";
+                this.columnGISSUEDATE.DefaultValue = " ";
+                this.columnGPCNUM.DefaultValue = " ";
+                this.columnGWBORDER.DefaultValue = " ";
+                this.columnGMETER.DefaultValue = " ";
+                this.columnABPLIEFDAT.DefaultValue = ((decimal)(0));
+                this.columnABPSTARTDAT.DefaultValue = ((decimal)(0));
+                this.columnFGETDATE.DefaultValue = " ";
+                this.columnFPCNUM.DefaultValue = " ";
+                this.columnFMETER.DefaultValue = " ";
+                this.columnFGWASTAGE.DefaultValue = " ";
+                this.columnFFINISH.DefaultValue = " ";
+                this.columnREMARK.DefaultValue = " ";
+                this.columnABPSOLLMENGE1.DefaultValue = ((decimal)(0));
+                this.columnABPSOLLMENGE5.DefaultValue = ((decimal)(0));
+                this.columnABPSOLLMENGE8.DefaultValue = ((decimal)(0));
+                // ABPRESMGE explicitly accepts DBNull and also starts at 0 on new rows. Both 0 and
+                // DBNull can therefore appear in this column, and readers must treat both.
+                this.columnABPRESMGE.AllowDBNull = true;
+                this.columnABPRESMGE.DefaultValue = ((decimal)(0));
+                this.columnABPRESSTK.DefaultValue = ((decimal)(0));
+                this.columnABPZUGET.DefaultValue = ((decimal)(0));
+                this.columnABPAUFART.DefaultValue = " ";
+                this.columnABPZUGSTK.DefaultValue = ((decimal)(0));
+                // JSPLANDATE and JSACTDATE complete the decimal date columns. With a 0 default, an
+                // unset planned or actual date compares as earlier than any real date stored as a
+                // positive number.
+                this.columnJSPLANDATE.DefaultValue = ((decimal)(0));
+                this.columnJSACTDATE.DefaultValue = ((decimal)(0));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
