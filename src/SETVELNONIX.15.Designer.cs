@@ -6,19 +6,453 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class HRSTAMMDataTable : global::System.Data.TypedTableBase<HRSTAMMRow> {
+            
+            private global::System.Data.DataColumn columnHRMANDANT;
+            
+            private global::System.Data.DataColumn columnHRITPNR;
+            
+            private global::System.Data.DataColumn columnHRNEUB;
+            
+            private global::System.Data.DataColumn columnHRNEUD;
+            
+            private global::System.Data.DataColumn columnHRAENB;
+            
+            private global::System.Data.DataColumn columnHRAEND;
+            
+            private global::System.Data.DataColumn columnHRAENZL;
+            
+            private global::System.Data.DataColumn columnHRBENID;
+            
+            private global::System.Data.DataColumn columnHRPNR;
+            
+            private global::System.Data.DataColumn columnHRSPRKZ;
+            
+            private global::System.Data.DataColumn columnHRANREDE;
+            
+            private global::System.Data.DataColumn columnHRVNAME;
+            
+            private global::System.Data.DataColumn columnHRNNAME;
+            
+            private global::System.Data.DataColumn columnHRSTRASSE;
+            
+            private global::System.Data.DataColumn columnHRZUSATZ;
+            
+            private global::System.Data.DataColumn columnHRLAND;
+            
+            private global::System.Data.DataColumn columnHRPLZ;
+            
+            private global::System.Data.DataColumn columnHRORT;
+            
+            private global::System.Data.DataColumn columnHRBZ;
+            
+            private global::System.Data.DataColumn columnHRBZBEZ;
+            
+            private global::System.Data.DataColumn columnHRCOUNTY;
+            
+            private global::System.Data.DataColumn columnHRCITY;
+            
+            private global::System.Data.DataColumn columnHRPTEL;
+            
+            private global::System.Data.DataColumn columnHRDFAX;
+            
+            private global::System.Data.DataColumn columnHRPHANDY;
+            
+            private global::System.Data.DataColumn columnHRDHANDY;
+            
+            private global::System.Data.DataColumn columnHRDMAILADR;
+            
+            private global::System.Data.DataColumn columnHRDTELH;
+            
+            private global::System.Data.DataColumn columnHRDTELD;
+            
+            private global::System.Data.DataColumn columnHRSANGEH;
+            
+            private global::System.Data.DataColumn columnHRSACHBE;
+            
+            private global::System.Data.DataColumn columnHRGEBDAT;
+            
+            private global::System.Data.DataColumn columnHRGEBORT;
+            
+            private global::System.Data.DataColumn columnHRGEBLAND;
+            
+            private global::System.Data.DataColumn columnHRSEX;
+            
+            private global::System.Data.DataColumn columnHRGNAME;
+            
+            private global::System.Data.DataColumn columnHRAUFERL;
+            
+            private global::System.Data.DataColumn columnHRARBERL;
+            
+            private global::System.Data.DataColumn columnHRARTERL;
+            
+            private global::System.Data.DataColumn columnHRFSKL1;
+            
+            private global::System.Data.DataColumn columnHRFSKL2;
+            
+            private global::System.Data.DataColumn columnHRFSKL3;
+            
+            private global::System.Data.DataColumn columnHRFSKL4;
+            
+            private global::System.Data.DataColumn columnHRFSKL5;
+            
+            private global::System.Data.DataColumn columnHRFSKL6;
+            
+            private global::System.Data.DataColumn columnHRFSENTVON;
+            
+            private global::System.Data.DataColumn columnHRFSENTBIS;
+            
+            private global::System.Data.DataColumn columnHRAUSBSCHN1;
+            
+            private global::System.Data.DataColumn columnHRAUSB1;
+            
+            private global::System.Data.DataColumn columnHRABSCHL1;
+            
+            private global::System.Data.DataColumn columnHRAUSBSCHN2;
+            
+            private global::System.Data.DataColumn columnHRAUSB2;
+            
+            private global::System.Data.DataColumn columnHRABSCHL2;
+            
+            private global::System.Data.DataColumn columnHRAUSBSCHN3;
+            
+            private global::System.Data.DataColumn columnHRAUSB3;
+            
+            private global::System.Data.DataColumn columnHRABSCHL3;
+            
+            private global::System.Data.DataColumn columnHRSPRKNT1;
+            
+            private global::System.Data.DataColumn columnHRSPRKNT2;
+            
+            private global::System.Data.DataColumn columnHRSPRKNT3;
+            
+            private global::System.Data.DataColumn columnHRSPRKNT4;
+            
+            private global::System.Data.DataColumn columnHRSPRKNT5;
+            
+            private global::System.Data.DataColumn columnHRBLZ;
+            
+            private global::System.Data.DataColumn columnHRBKNAME;
+            
+            private global::System.Data.DataColumn columnHRKONTONR;
+            
+            private global::System.Data.DataColumn columnHRZART;
+            
+            private global::System.Data.DataColumn columnHRPASSW;
+            
+            private global::System.Data.DataColumn columnHRPGDATB;
+            
+            private global::System.Data.DataColumn columnHRBERST;
+            
+            private global::System.Data.DataColumn columnHRBGRP;
+            
+            private global::System.Data.DataColumn columnHRMGRP;
+            
+            private global::System.Data.DataColumn columnHRESPRKZ;
+            
+            private global::System.Data.DataColumn columnHRBTRKZ;
+            
+            private global::System.Data.DataColumn columnHRMGKZ;
+            
+            private global::System.Data.DataColumn columnHRMGUKZ;
+            
+            private global::System.Data.DataColumn columnHRDATKZ;
+            
+            private global::System.Data.DataColumn columnHRZEITKZ;
+            
+            private global::System.Data.DataColumn columnHRVTR;
+            
+            private global::System.Data.DataColumn columnHRDVTRV;
+            
+            private global::System.Data.DataColumn columnHRDVTRB;
+            
+            private global::System.Data.DataColumn columnHRFSTAND;
+            
+            private global::System.Data.DataColumn columnHRANZKDR;
+            
+            private global::System.Data.DataColumn columnHRKONFES;
+            
+            private global::System.Data.DataColumn columnHRSTKARTE;
+            
+            private global::System.Data.DataColumn columnHRFINANZ;
+            
+            private global::System.Data.DataColumn columnHRAUSGEM;
+            
+            private global::System.Data.DataColumn columnHRKIRCHEST;
+            
+            private global::System.Data.DataColumn columnHRKSTEHE;
+            
+            private global::System.Data.DataColumn columnHRFSBESCH;
+            
+            private global::System.Data.DataColumn columnHRVOREHE;
+            
+            private global::System.Data.DataColumn columnHRNACHEHE;
+            
+            private global::System.Data.DataColumn columnHRSTKL;
+            
+            private global::System.Data.DataColumn columnHRSTNR1;
+            
+            private global::System.Data.DataColumn columnHRSTNR2;
+            
+            private global::System.Data.DataColumn columnHRSTNR3;
+            
+            private global::System.Data.DataColumn columnHRSZVNR;
+            
+            private global::System.Data.DataColumn columnHRSZVGEB;
+            
+            private global::System.Data.DataColumn columnHRSZVZT;
+            
+            private global::System.Data.DataColumn columnHRPGSZV;
+            
+            private global::System.Data.DataColumn columnHRBTGRPKZ;
+            
+            private global::System.Data.DataColumn columnHRBNR;
+            
+            private global::System.Data.DataColumn columnHRKVKS;
+            
+            private global::System.Data.DataColumn columnHRKVNR;
+            
+            private global::System.Data.DataColumn columnHRPVKS;
+            
+            private global::System.Data.DataColumn columnHRPVNR;
+            
+            private global::System.Data.DataColumn columnHREINTDAT;
+            
+            private global::System.Data.DataColumn columnHRREINTDAT;
+            
+            private global::System.Data.DataColumn columnHRVAUSTRIT;
+            
+            private global::System.Data.DataColumn columnHRLAUSTRIT;
+            
+            private global::System.Data.DataColumn columnHRUNTERBV1;
+            
+            private global::System.Data.DataColumn columnHRUNTERBB1;
+            
+            private global::System.Data.DataColumn columnHRUNTERBG1;
+            
+            private global::System.Data.DataColumn columnHRUNTERBV2;
+            
+            private global::System.Data.DataColumn columnHRUNTERBB2;
+            
+            private global::System.Data.DataColumn columnHRUNTERBG2;
+            
+            private global::System.Data.DataColumn columnHRUNTERBV3;
+            
+            private global::System.Data.DataColumn columnHRUNTERBB3;
+            
+            private global::System.Data.DataColumn columnHRUNTERBG3;
+            
+            private global::System.Data.DataColumn columnHRUNTERBV4;
+            
+            private global::System.Data.DataColumn columnHRUNTERBB4;
+            
+            private global::System.Data.DataColumn columnHRUNTERBG4;
+            
+            private global::System.Data.DataColumn columnHRUNTERBV5;
+            
+            private global::System.Data.DataColumn columnHRUNTERBB5;
+            
+            private global::System.Data.DataColumn columnHRUNTERBG5;
+            
+            private global::System.Data.DataColumn columnHRBVERH;
+            
+            private global::System.Data.DataColumn columnHRRENTZT;
+            
+            private global::System.Data.DataColumn columnHRPERSGRP;
+            
+            private global::System.Data.DataColumn columnHRFORGRP;
+            
+            private global::System.Data.DataColumn columnHRLBEFAM;
+            
+            private global::System.Data.DataColumn columnHRPOSITION;
+            
+            private global::System.Data.DataColumn columnHRWERK;
+            
+            private global::System.Data.DataColumn columnHRABTEIL;
+            
+            private global::System.Data.DataColumn columnHRNRSTP;
+            
+            private global::System.Data.DataColumn columnHRSACHG;
+            
+            private global::System.Data.DataColumn columnHRSTELLE;
+            
+            private global::System.Data.DataColumn columnHRSTKSTKRS;
+            
+            private global::System.Data.DataColumn columnHRSTKST;
+            
+            private global::System.Data.DataColumn columnHRKSTKRS1;
+            
+            private global::System.Data.DataColumn columnHRKST1;
+            
+            private global::System.Data.DataColumn columnHRANTEIL1;
+            
+            private global::System.Data.DataColumn columnHRFUNKT1;
+            
+            private global::System.Data.DataColumn columnHRKSTKRS2;
+            
+            private global::System.Data.DataColumn columnHRKST2;
+            
+            private global::System.Data.DataColumn columnHRANTEIL2;
+            
+            private global::System.Data.DataColumn columnHRFUNKT2;
+            
+            private global::System.Data.DataColumn columnHRKSTKRS3;
+            
+            private global::System.Data.DataColumn columnHRKST3;
+            
+            private global::System.Data.DataColumn columnHRANTEIL3;
+            
+            private global::System.Data.DataColumn columnHRFUNKT3;
+            
+            private global::System.Data.DataColumn columnHRKSTKRS4;
+            
+            private global::System.Data.DataColumn columnHRKST4;
+            
+            private global::System.Data.DataColumn columnHRANTEIL4;
+            
+            private global::System.Data.DataColumn columnHRFUNKT4;
+            
+            private global::System.Data.DataColumn columnHRKSTKRS5;
+            
+            private global::System.Data.DataColumn columnHRKST5;
+            
+            private global::System.Data.DataColumn columnHRANTEIL5;
+            
+            private global::System.Data.DataColumn columnHRFUNKT5;
+            
+            private global::System.Data.DataColumn columnHRKSTKRS6;
+            
+            private global::System.Data.DataColumn columnHRKST6;
+            
+            private global::System.Data.DataColumn columnHRANTEIL6;
+            
+            private global::System.Data.DataColumn columnHRFUNKT6;
+            
+            private global::System.Data.DataColumn columnHRARBZT;
+            
+            private global::System.Data.DataColumn columnHRPROBEZT;
+            
+            private global::System.Data.DataColumn columnHRANZABMA;
+            
+            private global::System.Data.DataColumn columnHRLABMA;
+            
+            private global::System.Data.DataColumn columnHRKGANZTWM;
+            
+            private global::System.Data.DataColumn columnHRKGKZTWM;
+            
+            private global::System.Data.DataColumn columnHRKGENDE;
+            
+            private global::System.Data.DataColumn columnHRKGTAM;
+            
+            private global::System.Data.DataColumn columnHRKGGRN;
+            
+            private global::System.Data.DataColumn columnHRTRFVTG;
+            
+            private global::System.Data.DataColumn columnHRTRFGRP;
+            
+            private global::System.Data.DataColumn columnHRLOHNF;
+            
+            private global::System.Data.DataColumn columnHRLOHNGRP;
+            
+            private global::System.Data.DataColumn columnHRDSPART;
+            
+            private global::System.Data.DataColumn columnHRGEFAKL;
+            
+            private global::System.Data.DataColumn columnHRSTEMKNR;
+            
+            private global::System.Data.DataColumn columnHRURLLFDJ;
+            
+            private global::System.Data.DataColumn columnHRURLBTAG;
+            
+            private global::System.Data.DataColumn columnHRRESTURL;
+            
+            private global::System.Data.DataColumn columnHRFLOHNART;
+            
+            private global::System.Data.DataColumn columnHRABSCHLAG;
+            
+            private global::System.Data.DataColumn columnHRHHGRP;
+            
+            private global::System.Data.DataColumn columnHRLGRATIAM;
+            
+            private global::System.Data.DataColumn columnHRLGRATHWE;
+            
+            private global::System.Data.DataColumn columnHRTBLZG;
+            
+            private global::System.Data.DataColumn columnHRGLEITZT;
+            
+            private global::System.Data.DataColumn columnHRTEILZT;
+            
+            private global::System.Data.DataColumn columnHRATEILZT;
+            
+            private global::System.Data.DataColumn columnHRATZAUF;
+            
+            private global::System.Data.DataColumn columnHRATZAUFNT;
+            
+            private global::System.Data.DataColumn columnHRATZUNT;
+            
+            private global::System.Data.DataColumn columnHRUGRZPDG;
+            
+            private global::System.Data.DataColumn columnHRBEHINSTZ;
+            
+            private global::System.Data.DataColumn columnHRBEHINZT;
+            
+            private global::System.Data.DataColumn columnHRBIHINBIS;
+            
+            private global::System.Data.DataColumn columnHRKFZFM;
+            
+            private global::System.Data.DataColumn columnHRKFZKZ;
+            
+            private global::System.Data.DataColumn columnHRKFZTYP;
+            
+            private global::System.Data.DataColumn columnHRPKFZGG;
+            
+            private global::System.Data.DataColumn columnHRFAHRBUCH;
+            
+            private global::System.Data.DataColumn columnHRKFZABART;
+            
+            private global::System.Data.DataColumn columnHRSPARVT;
+            
+            private global::System.Data.DataColumn columnHRARBGANT;
+            
+            private global::System.Data.DataColumn columnHRBTRATMIT;
+            
+            private global::System.Data.DataColumn columnHRFGBTRAT;
+            
+            private global::System.Data.DataColumn columnHRHARB;
+            
+            private global::System.Data.DataColumn columnHRGWMIT;
+            
+            private global::System.Data.DataColumn columnHRGWERK;
+            
+            private global::System.Data.DataColumn columnHRMSTZVON;
+            
+            private global::System.Data.DataColumn columnHRMSTZBIS;
+            
+            private global::System.Data.DataColumn columnHRMSFSUBIS;
+            
+            private global::System.Data.DataColumn columnHRSAPCONNECT;
+            
+            private global::System.Data.DataColumn columnHRSAPMANDANT;
+            
+            private global::System.Data.DataColumn columnHRAUSWEIS;
+            
+            private global::System.Data.DataColumn columnHRAUSWEISVER;
+            
+            private global::System.Data.DataColumn columnHRLIZTYP;
+            
+            private global::System.Data.DataColumn columnHRPASSWABLT;
+            
+            private global::System.Data.DataColumn columnHRPASSWABLD;
+            
+            private global::System.Data.DataColumn columnHRSAPBENIDKZ;
+            
+            private global::System.Data.DataColumn columnHRSAPBENID;
+            
+            private global::System.Data.DataColumn columnHRFILLER;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -845,6 +1279,55 @@ namespace VELNONIX {
                 this.columnHRSAPBENID.MaxLength = 8;
                 this.columnHRFILLER.AllowDBNull = true;
                 this.columnHRFILLER.MaxLength = 97;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void HRSTAMMRowChangeEventHandler(object sender, HRSTAMMRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class HRSTAMMRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal HRSTAMMRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class HRSTAMMRowChangeEvent : global::System.EventArgs {
+            
+            private HRSTAMMRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public HRSTAMMRowChangeEvent(HRSTAMMRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public HRSTAMMRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

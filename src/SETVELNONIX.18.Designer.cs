@@ -2,19 +2,607 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APFOLGEDataTable : global::System.Data.TypedTableBase<APFOLGERow> {
+            
+            private global::System.Data.DataColumn columnAPFMANDANT;
+            
+            private global::System.Data.DataColumn columnAPFWERK;
+            
+            private global::System.Data.DataColumn columnAPFANRKRS;
+            
+            private global::System.Data.DataColumn columnAPFALFDNR;
+            
+            private global::System.Data.DataColumn columnAPFAFOLGE;
+            
+            private global::System.Data.DataColumn columnAPFAGANG;
+            
+            private global::System.Data.DataColumn columnAPFBZAGANG;
+            
+            private global::System.Data.DataColumn columnAPFKSTKRS;
+            
+            private global::System.Data.DataColumn columnAPFKST;
+            
+            private global::System.Data.DataColumn columnAPFSTDMASCH;
+            
+            private global::System.Data.DataColumn columnAPFMTYP;
+            
+            private global::System.Data.DataColumn columnAPFPARALKZ;
+            
+            private global::System.Data.DataColumn columnAPFBLOCKKZ1;
+            
+            private global::System.Data.DataColumn columnAPFBLOCKKZ2;
+            
+            private global::System.Data.DataColumn columnAPFSTATKZ;
+            
+            private global::System.Data.DataColumn columnAPFPROZMG;
+            
+            private global::System.Data.DataColumn columnAPFKALKKZ;
+            
+            private global::System.Data.DataColumn columnAPFDISPOST;
+            
+            private global::System.Data.DataColumn columnAPFARTKZ;
+            
+            private global::System.Data.DataColumn columnAPFARTAUSN;
+            
+            private global::System.Data.DataColumn columnAPFZUSKZ;
+            
+            private global::System.Data.DataColumn columnAPFZUSAUSN;
+            
+            private global::System.Data.DataColumn columnAPFRUECKKZ;
+            
+            private global::System.Data.DataColumn columnAPFKENNUNG;
+            
+            private global::System.Data.DataColumn columnAPFLAGPLKZ;
+            
+            private global::System.Data.DataColumn columnAPFMATABR;
+            
+            private global::System.Data.DataColumn columnAPFSONDERKZ;
+            
+            private global::System.Data.DataColumn columnAPFZUSATZ1;
+            
+            private global::System.Data.DataColumn columnAPFZUSATZ2;
+            
+            private global::System.Data.DataColumn columnAPFZUSATZ3;
+            
+            private global::System.Data.DataColumn columnAPFZUSATZ4;
+            
+            private global::System.Data.DataColumn columnAPFZUSATZ5;
+            
+            private global::System.Data.DataColumn columnAPFZUSTAND;
+            
+            private global::System.Data.DataColumn columnAPFDOMPART;
+            
+            private global::System.Data.DataColumn columnAPFFERTIG;
+            
+            private global::System.Data.DataColumn columnAPFPRUEFANW;
+            
+            private global::System.Data.DataColumn columnAPFPROBE;
+            
+            private global::System.Data.DataColumn columnAPFPAPIERKZ;
+            
+            private global::System.Data.DataColumn columnAPFEINSTKA;
+            
+            private global::System.Data.DataColumn columnAPFLAEAEND;
+            
+            private global::System.Data.DataColumn columnAPFLAEAENDO;
+            
+            private global::System.Data.DataColumn columnAPFGEWAEND;
+            
+            private global::System.Data.DataColumn columnAPFMLMG;
+            
+            private global::System.Data.DataColumn columnAPFBASMGE;
+            
+            private global::System.Data.DataColumn columnAPFME;
+            
+            private global::System.Data.DataColumn columnAPFZE;
+            
+            private global::System.Data.DataColumn columnAPFZEITB;
+            
+            private global::System.Data.DataColumn columnAPFPERSANZ;
+            
+            private global::System.Data.DataColumn columnAPFQUALI;
+            
+            private global::System.Data.DataColumn columnAPFLGRP;
+            
+            private global::System.Data.DataColumn columnAPFLART;
+            
+            private global::System.Data.DataColumn columnAPFLSCHEINE;
+            
+            private global::System.Data.DataColumn columnAPFLZDR;
+            
+            private global::System.Data.DataColumn columnAPFVBKZ;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT1;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT2;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT3;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT4;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT5;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT6;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT7;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT8;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT9;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT10;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT11;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT12;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT13;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT14;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT15;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT16;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT17;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT18;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT19;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT20;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT21;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT22;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT23;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT24;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT25;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT26;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT27;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT28;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT29;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT30;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT31;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT32;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT33;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT34;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT35;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT36;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT37;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT38;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT39;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT40;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT41;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT42;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT43;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT44;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT45;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT46;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT47;
+            
+            private global::System.Data.DataColumn columnAPFZEITBT48;
+            
+            private global::System.Data.DataColumn columnAPFAEVOR;
+            
+            private global::System.Data.DataColumn columnAPFBNRKRS;
+            
+            private global::System.Data.DataColumn columnAPFBLFDNR;
+            
+            private global::System.Data.DataColumn columnAPFBAFOLGE;
+            
+            private global::System.Data.DataColumn columnAPFKAFOLGE1;
+            
+            private global::System.Data.DataColumn columnAPFKART1;
+            
+            private global::System.Data.DataColumn columnAPFKZMIN1;
+            
+            private global::System.Data.DataColumn columnAPFKZMAX1;
+            
+            private global::System.Data.DataColumn columnAPFKMINWMGE1;
+            
+            private global::System.Data.DataColumn columnAPFKABST1;
+            
+            private global::System.Data.DataColumn columnAPFKZE1;
+            
+            private global::System.Data.DataColumn columnAPFKAFOLGE2;
+            
+            private global::System.Data.DataColumn columnAPFKART2;
+            
+            private global::System.Data.DataColumn columnAPFKZMIN2;
+            
+            private global::System.Data.DataColumn columnAPFKZMAX2;
+            
+            private global::System.Data.DataColumn columnAPFKMINWMGE2;
+            
+            private global::System.Data.DataColumn columnAPFKABST2;
+            
+            private global::System.Data.DataColumn columnAPFKZE2;
+            
+            private global::System.Data.DataColumn columnAPFKAFOLGE3;
+            
+            private global::System.Data.DataColumn columnAPFKART3;
+            
+            private global::System.Data.DataColumn columnAPFKZMIN3;
+            
+            private global::System.Data.DataColumn columnAPFKZMAX3;
+            
+            private global::System.Data.DataColumn columnAPFKMINWMGE3;
+            
+            private global::System.Data.DataColumn columnAPFKABST3;
+            
+            private global::System.Data.DataColumn columnAPFKZE3;
+            
+            private global::System.Data.DataColumn columnAPFKAFOLGE4;
+            
+            private global::System.Data.DataColumn columnAPFKART4;
+            
+            private global::System.Data.DataColumn columnAPFKZMIN4;
+            
+            private global::System.Data.DataColumn columnAPFKZMAX4;
+            
+            private global::System.Data.DataColumn columnAPFKMINWMGE4;
+            
+            private global::System.Data.DataColumn columnAPFKABST4;
+            
+            private global::System.Data.DataColumn columnAPFKZE4;
+            
+            private global::System.Data.DataColumn columnAPFKAFOLGE5;
+            
+            private global::System.Data.DataColumn columnAPFKART5;
+            
+            private global::System.Data.DataColumn columnAPFKZMIN5;
+            
+            private global::System.Data.DataColumn columnAPFKZMAX5;
+            
+            private global::System.Data.DataColumn columnAPFKMINWMGE5;
+            
+            private global::System.Data.DataColumn columnAPFKABST5;
+            
+            private global::System.Data.DataColumn columnAPFKZE5;
+            
+            private global::System.Data.DataColumn columnAPFVZUSA;
+            
+            private global::System.Data.DataColumn columnAPFVFDVF1;
+            
+            private global::System.Data.DataColumn columnAPFVFDVF2;
+            
+            private global::System.Data.DataColumn columnAPFVFDVF3;
+            
+            private global::System.Data.DataColumn columnAPFVFDVF4;
+            
+            private global::System.Data.DataColumn columnAPFVFDVF5;
+            
+            private global::System.Data.DataColumn columnAPFNEGVERF;
+            
+            private global::System.Data.DataColumn columnAPFRZUSA;
+            
+            private global::System.Data.DataColumn columnAPFRUESTGRP1;
+            
+            private global::System.Data.DataColumn columnAPFRUESTGRP2;
+            
+            private global::System.Data.DataColumn columnAPFRUESTGRP3;
+            
+            private global::System.Data.DataColumn columnAPFRUESTGRP4;
+            
+            private global::System.Data.DataColumn columnAPFRUESTGRP5;
+            
+            private global::System.Data.DataColumn columnAPFNEGRGRP;
+            
+            private global::System.Data.DataColumn columnAPFPZUSA;
+            
+            private global::System.Data.DataColumn columnAPFPRUEFGRP1;
+            
+            private global::System.Data.DataColumn columnAPFPRUEFGRP2;
+            
+            private global::System.Data.DataColumn columnAPFPRUEFGRP3;
+            
+            private global::System.Data.DataColumn columnAPFPRUEFGRP4;
+            
+            private global::System.Data.DataColumn columnAPFPRUEFGRP5;
+            
+            private global::System.Data.DataColumn columnAPFNEGPGRP;
+            
+            private global::System.Data.DataColumn columnAPFQCCHECK;
+            
+            private global::System.Data.DataColumn columnAPFOQUATF;
+            
+            private global::System.Data.DataColumn columnAPFOQUATUT;
+            
+            private global::System.Data.DataColumn columnAPFOQUNIT;
+            
+            private global::System.Data.DataColumn columnAPFTLVF1;
+            
+            private global::System.Data.DataColumn columnAPFTLVF2;
+            
+            private global::System.Data.DataColumn columnAPFTLVF3;
+            
+            private global::System.Data.DataColumn columnAPFTLVF4;
+            
+            private global::System.Data.DataColumn columnAPFTLVF5;
+            
+            private global::System.Data.DataColumn columnAPFNEGTLVF;
+            
+            private global::System.Data.DataColumn columnAPFIAUFMSL1;
+            
+            private global::System.Data.DataColumn columnAPFIAUFMSL2;
+            
+            private global::System.Data.DataColumn columnAPFIAUFMSL3;
+            
+            private global::System.Data.DataColumn columnAPFIAUFMSL4;
+            
+            private global::System.Data.DataColumn columnAPFIAUFMSL5;
+            
+            private global::System.Data.DataColumn columnAPFIAUFMSL6;
+            
+            private global::System.Data.DataColumn columnAPFNEGAUFM;
+            
+            private global::System.Data.DataColumn columnAPFOAUFMSL1;
+            
+            private global::System.Data.DataColumn columnAPFOAUFMSL2;
+            
+            private global::System.Data.DataColumn columnAPFOAUFMSL3;
+            
+            private global::System.Data.DataColumn columnAPFOAUFMSL4;
+            
+            private global::System.Data.DataColumn columnAPFOAUFMSL5;
+            
+            private global::System.Data.DataColumn columnAPFOAUFMSL6;
+            
+            private global::System.Data.DataColumn columnAPFONEGAUFM;
+            
+            private global::System.Data.DataColumn columnAPFZAM1;
+            
+            private global::System.Data.DataColumn columnAPFZAM2;
+            
+            private global::System.Data.DataColumn columnAPFZAM3;
+            
+            private global::System.Data.DataColumn columnAPFZAM4;
+            
+            private global::System.Data.DataColumn columnAPFZAM5;
+            
+            private global::System.Data.DataColumn columnAPFNEGZAM;
+            
+            private global::System.Data.DataColumn columnAPFVERP1;
+            
+            private global::System.Data.DataColumn columnAPFVERP2;
+            
+            private global::System.Data.DataColumn columnAPFVERP3;
+            
+            private global::System.Data.DataColumn columnAPFVERP4;
+            
+            private global::System.Data.DataColumn columnAPFVERP5;
+            
+            private global::System.Data.DataColumn columnAPFNEGVERP;
+            
+            private global::System.Data.DataColumn columnAPFSUBSTGR1;
+            
+            private global::System.Data.DataColumn columnAPFSUBSTGR2;
+            
+            private global::System.Data.DataColumn columnAPFSUBSTGR3;
+            
+            private global::System.Data.DataColumn columnAPFSUBSTGR4;
+            
+            private global::System.Data.DataColumn columnAPFSUBSTGR5;
+            
+            private global::System.Data.DataColumn columnAPFNEGSUBST;
+            
+            private global::System.Data.DataColumn columnAPFWAART1;
+            
+            private global::System.Data.DataColumn columnAPFWAART2;
+            
+            private global::System.Data.DataColumn columnAPFWAART3;
+            
+            private global::System.Data.DataColumn columnAPFWAART4;
+            
+            private global::System.Data.DataColumn columnAPFWAART5;
+            
+            private global::System.Data.DataColumn columnAPFNEGWAART;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG1;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG2;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG3;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG4;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG5;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG6;
+            
+            private global::System.Data.DataColumn columnAPFNEGBHDLG;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG21;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG22;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG23;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG24;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG25;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG26;
+            
+            private global::System.Data.DataColumn columnAPFNEGBHDLG2;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG31;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG32;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG33;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG34;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG35;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG36;
+            
+            private global::System.Data.DataColumn columnAPFNEGBHDLG3;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG41;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG42;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG43;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG44;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG45;
+            
+            private global::System.Data.DataColumn columnAPFBHDLG46;
+            
+            private global::System.Data.DataColumn columnAPFNEGBHDLG4;
+            
+            private global::System.Data.DataColumn columnAPFFBKL1;
+            
+            private global::System.Data.DataColumn columnAPFFBKL2;
+            
+            private global::System.Data.DataColumn columnAPFFBKL3;
+            
+            private global::System.Data.DataColumn columnAPFFBKL4;
+            
+            private global::System.Data.DataColumn columnAPFFBKL5;
+            
+            private global::System.Data.DataColumn columnAPFFBKL6;
+            
+            private global::System.Data.DataColumn columnAPFNEGFBKL;
+            
+            private global::System.Data.DataColumn columnAPFMERK11;
+            
+            private global::System.Data.DataColumn columnAPFMERK12;
+            
+            private global::System.Data.DataColumn columnAPFMERK13;
+            
+            private global::System.Data.DataColumn columnAPFMERK14;
+            
+            private global::System.Data.DataColumn columnAPFMERK15;
+            
+            private global::System.Data.DataColumn columnAPFMERK16;
+            
+            private global::System.Data.DataColumn columnAPFNEGMERK1;
+            
+            private global::System.Data.DataColumn columnAPFHANDICAP1;
+            
+            private global::System.Data.DataColumn columnAPFHANDICAP2;
+            
+            private global::System.Data.DataColumn columnAPFHANDICAP3;
+            
+            private global::System.Data.DataColumn columnAPFHANDICAP4;
+            
+            private global::System.Data.DataColumn columnAPFHANDICAP5;
+            
+            private global::System.Data.DataColumn columnAPFHANDICAP6;
+            
+            private global::System.Data.DataColumn columnAPFNEGHANDICAP;
+            
+            private global::System.Data.DataColumn columnAPFGEWSCHL;
+            
+            private global::System.Data.DataColumn columnAPFGEW1;
+            
+            private global::System.Data.DataColumn columnAPFGEW2;
+            
+            private global::System.Data.DataColumn columnAPFNEGGEW;
+            
+            private global::System.Data.DataColumn columnAPFBRTSCHL;
+            
+            private global::System.Data.DataColumn columnAPFBRT1;
+            
+            private global::System.Data.DataColumn columnAPFBRT2;
+            
+            private global::System.Data.DataColumn columnAPFNEGBRT;
+            
+            private global::System.Data.DataColumn columnAPFWERT2SCHL;
+            
+            private global::System.Data.DataColumn columnAPFWERT21;
+            
+            private global::System.Data.DataColumn columnAPFWERT22;
+            
+            private global::System.Data.DataColumn columnAPFNEGWERT2;
+            
+            private global::System.Data.DataColumn columnAPFMERK2;
+            
+            private global::System.Data.DataColumn columnAPFMERKSCHL;
+            
+            private global::System.Data.DataColumn columnAPFNEGMERK2;
+            
+            private global::System.Data.DataColumn columnAPFANFART1;
+            
+            private global::System.Data.DataColumn columnAPFANFWERT11;
+            
+            private global::System.Data.DataColumn columnAPFANFWERT12;
+            
+            private global::System.Data.DataColumn columnAPFANFART2;
+            
+            private global::System.Data.DataColumn columnAPFANFWERT21;
+            
+            private global::System.Data.DataColumn columnAPFANFWERT22;
+            
+            private global::System.Data.DataColumn columnAPFUEBZT;
+            
+            private global::System.Data.DataColumn columnAPFAUSFA;
+            
+            private global::System.Data.DataColumn columnAPFAUSFB;
+            
+            private global::System.Data.DataColumn columnAPFAMETHODE;
+            
+            private global::System.Data.DataColumn columnAPFAAFOLGE;
+            
+            private global::System.Data.DataColumn columnAPFVNAME;
+            
+            private global::System.Data.DataColumn columnAPFFLAG;
+            
+            private global::System.Data.DataColumn columnAPFTRKOST;
+            
+            private global::System.Data.DataColumn columnAPFSOKOST;
+            
+            private global::System.Data.DataColumn columnAPFSOME;
+            
+            private global::System.Data.DataColumn columnAPFZLKOST;
+            
+            private global::System.Data.DataColumn columnAPFURLAND;
+            
+            private global::System.Data.DataColumn columnAPFAENDZL;
+            
+            private global::System.Data.DataColumn columnAPFAENDBEN;
+            
+            private global::System.Data.DataColumn columnAPFAENDDAT;
+            
+            private global::System.Data.DataColumn columnAPFNEUBEN;
+            
+            private global::System.Data.DataColumn columnAPFNEUDAT;
+            
+            private global::System.Data.DataColumn columnAPFFILLER;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -1119,6 +1707,18 @@ namespace VELNONIX {
                 this.columnAPFNEUDAT.AllowDBNull = true;
                 this.columnAPFFILLER.AllowDBNull = true;
                 this.columnAPFFILLER.MaxLength = 102;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class APFOLGERow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal APFOLGERow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }

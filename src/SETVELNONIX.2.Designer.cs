@@ -4,12 +4,6 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -516,6 +510,169 @@ namespace VELNONIX {
             public global::System.Data.DataColumn BSGKETTARTColumn {
                 get {
                     return this.columnBSGKETTART;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnBSGMANDANT = base.Columns["BSGMANDANT"];
+                this.columnBSGART = base.Columns["BSGART"];
+                this.columnBSGMTYP = base.Columns["BSGMTYP"];
+                this.columnBSGLFD = base.Columns["BSGLFD"];
+                this.columnBSGAENDZL = base.Columns["BSGAENDZL"];
+                this.columnBSGAENDBEN = base.Columns["BSGAENDBEN"];
+                this.columnBSGAENDDAT = base.Columns["BSGAENDDAT"];
+                this.columnBSGNEUBEN = base.Columns["BSGNEUBEN"];
+                this.columnBSGNEUDAT = base.Columns["BSGNEUDAT"];
+                this.columnBSGKETTART = base.Columns["BSGKETTART"];
+                this.columnBSGMAXLG = base.Columns["BSGMAXLG"];
+                this.columnBSGMAXGW = base.Columns["BSGMAXGW"];
+                this.columnBSGLOS = base.Columns["BSGLOS"];
+                this.columnBSGANZTB = base.Columns["BSGANZTB"];
+                this.columnBSGLLEIST = base.Columns["BSGLLEIST"];
+                this.columnBSGRLEIST = base.Columns["BSGRLEIST"];
+                this.columnBSGFILLER = base.Columns["BSGFILLER"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnBSGMANDANT = new global::System.Data.DataColumn("BSGMANDANT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGMANDANT);
+                this.columnBSGART = new global::System.Data.DataColumn("BSGART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGART);
+                this.columnBSGMTYP = new global::System.Data.DataColumn("BSGMTYP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGMTYP);
+                this.columnBSGLFD = new global::System.Data.DataColumn("BSGLFD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGLFD);
+                this.columnBSGAENDZL = new global::System.Data.DataColumn("BSGAENDZL", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGAENDZL);
+                this.columnBSGAENDBEN = new global::System.Data.DataColumn("BSGAENDBEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGAENDBEN);
+                this.columnBSGAENDDAT = new global::System.Data.DataColumn("BSGAENDDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGAENDDAT);
+                this.columnBSGNEUBEN = new global::System.Data.DataColumn("BSGNEUBEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGNEUBEN);
+                this.columnBSGNEUDAT = new global::System.Data.DataColumn("BSGNEUDAT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGNEUDAT);
+                this.columnBSGKETTART = new global::System.Data.DataColumn("BSGKETTART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGKETTART);
+                this.columnBSGMAXLG = new global::System.Data.DataColumn("BSGMAXLG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGMAXLG);
+                this.columnBSGMAXGW = new global::System.Data.DataColumn("BSGMAXGW", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGMAXGW);
+                this.columnBSGLOS = new global::System.Data.DataColumn("BSGLOS", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGLOS);
+                this.columnBSGANZTB = new global::System.Data.DataColumn("BSGANZTB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGANZTB);
+                this.columnBSGLLEIST = new global::System.Data.DataColumn("BSGLLEIST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGLLEIST);
+                this.columnBSGRLEIST = new global::System.Data.DataColumn("BSGRLEIST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGRLEIST);
+                this.columnBSGFILLER = new global::System.Data.DataColumn("BSGFILLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBSGFILLER);
+                this.columnBSGMANDANT.MaxLength = 2;
+                this.columnBSGAENDBEN.MaxLength = 8;
+                this.columnBSGNEUBEN.MaxLength = 8;
+                this.columnBSGANZTB.MaxLength = 2;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void BSFARBRowChangeEventHandler(object sender, BSFARBRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class BSFARBRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal BSFARBRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class BSFARBRowChangeEvent : global::System.EventArgs {
+            
+            private BSFARBRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSFARBRowChangeEvent(BSFARBRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSFARBRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void BSGROERowChangeEventHandler(object sender, BSGROERowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class BSGROERow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal BSGROERow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class BSGROERowChangeEvent : global::System.EventArgs {
+            
+            private BSGROERow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSGROERowChangeEvent(BSGROERow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSGROERow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

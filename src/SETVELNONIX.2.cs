@@ -12,6 +12,198 @@ namespace VELNONIX {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class BHSATZDataTable : global::System.Data.TypedTableBase<BHSATZRow> {
+            
+            private global::System.Data.DataColumn columnBHMANDANT;
+            
+            private global::System.Data.DataColumn columnBHKART;
+            
+            private global::System.Data.DataColumn columnBHKVAR;
+            
+            private global::System.Data.DataColumn columnBHAENDZL;
+            
+            private global::System.Data.DataColumn columnBHAENDBEN;
+            
+            private global::System.Data.DataColumn columnBHAENDDAT;
+            
+            private global::System.Data.DataColumn columnBHNEUBEN;
+            
+            private global::System.Data.DataColumn columnBHNEUDAT;
+            
+            private global::System.Data.DataColumn columnBHFERTKZ;
+            
+            private global::System.Data.DataColumn columnBHLIEFNR;
+            
+            private global::System.Data.DataColumn columnBHFILLER1;
+            
+            private global::System.Data.DataColumn columnBHLAN;
+            
+            private global::System.Data.DataColumn columnBHKUNDNR;
+            
+            private global::System.Data.DataColumn columnBHHERART;
+            
+            private global::System.Data.DataColumn columnBHSTATUS;
+            
+            private global::System.Data.DataColumn columnBHSTAKZ;
+            
+            private global::System.Data.DataColumn columnBHGASTUE;
+            
+            private global::System.Data.DataColumn columnBHBASTUE;
+            
+            private global::System.Data.DataColumn columnBHAUFTR;
+            
+            private global::System.Data.DataColumn columnBHKGNET;
+            
+            private global::System.Data.DataColumn columnBHLGG;
+            
+            private global::System.Data.DataColumn columnBHRSP;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR1;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR2;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR3;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR4;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR5;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR6;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR7;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR8;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR9;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR10;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR11;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR12;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR13;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR14;
+            
+            private global::System.Data.DataColumn columnBHSCHLIGR15;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR1;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR2;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR3;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR4;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR5;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR6;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR7;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR8;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR9;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR10;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR11;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR12;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR13;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR14;
+            
+            private global::System.Data.DataColumn columnBHSCHLINR15;
+            
+            private global::System.Data.DataColumn columnBHCADKEY;
+            
+            private global::System.Data.DataColumn columnBHBEM;
+            
+            private global::System.Data.DataColumn columnBHDEKPR;
+            
+            private global::System.Data.DataColumn columnBHZUGMENG;
+            
+            private global::System.Data.DataColumn columnBHVRPR;
+            
+            private global::System.Data.DataColumn columnBHLEPR;
+            
+            private global::System.Data.DataColumn columnBHBWPR1;
+            
+            private global::System.Data.DataColumn columnBHBWPR2;
+            
+            private global::System.Data.DataColumn columnBHBWPR3;
+            
+            private global::System.Data.DataColumn columnBHMATKTO;
+            
+            private global::System.Data.DataColumn columnBHKTO1;
+            
+            private global::System.Data.DataColumn columnBHEG;
+            
+            private global::System.Data.DataColumn columnBHBON;
+            
+            private global::System.Data.DataColumn columnBHZUSCHL11;
+            
+            private global::System.Data.DataColumn columnBHZUSCHL12;
+            
+            private global::System.Data.DataColumn columnBHZUSCHL13;
+            
+            private global::System.Data.DataColumn columnBHZUSCHL21;
+            
+            private global::System.Data.DataColumn columnBHZUSCHL22;
+            
+            private global::System.Data.DataColumn columnBHZUSCHL23;
+            
+            private global::System.Data.DataColumn columnBHABSABF;
+            
+            private global::System.Data.DataColumn columnBHKALABF;
+            
+            private global::System.Data.DataColumn columnBHAUFKZ;
+            
+            private global::System.Data.DataColumn columnBHKETTLG;
+            
+            private global::System.Data.DataColumn columnBHFERTZT;
+            
+            private global::System.Data.DataColumn columnBHWDBSZT;
+            
+            private global::System.Data.DataColumn columnBHDISPOKZ;
+            
+            private global::System.Data.DataColumn columnBHDISPOZR;
+            
+            private global::System.Data.DataColumn columnBHMINBST;
+            
+            private global::System.Data.DataColumn columnBHMAXBST;
+            
+            private global::System.Data.DataColumn columnBHBSLPKT;
+            
+            private global::System.Data.DataColumn columnBHLO;
+            
+            private global::System.Data.DataColumn columnBHLB;
+            
+            private global::System.Data.DataColumn columnBHABCKL;
+            
+            private global::System.Data.DataColumn columnBHSACHDSP;
+            
+            private global::System.Data.DataColumn columnBHPROF;
+            
+            private global::System.Data.DataColumn columnBHPRUEFANW;
+            
+            private global::System.Data.DataColumn columnBHTAX;
+            
+            private global::System.Data.DataColumn columnBHFILLER;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowDeleted;
             /// <summary>
             /// Builds every column in a fixed order. The order in which columns are added sets
             /// their ordinals, so ItemArray positions, index-based access and the element order in
@@ -482,6 +674,55 @@ namespace VELNONIX {
                 // matched byte for byte.
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void BHSATZRowChangeEventHandler(object sender, BHSATZRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class BHSATZRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal BHSATZRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class BHSATZRowChangeEvent : global::System.EventArgs {
+            
+            private BHSATZRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BHSATZRowChangeEvent(BHSATZRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BHSATZRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

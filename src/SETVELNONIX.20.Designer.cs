@@ -2,16 +2,8 @@ using System;
 
 namespace VELNONIX {
 
-[global::System.Serializable()]
-[global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-[global::System.ComponentModel.ToolboxItem(true)]
-[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-[global::System.ComponentModel.DesignerCategoryAttribute("code")]
 public partial class SETVELNONIX : global::System.Data.DataSet {
 
-    [global::System.Serializable()]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
     public partial class VKPOSDataTable : global::System.Data.TypedTableBase<VKPOSRow> {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

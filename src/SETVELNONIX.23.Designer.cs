@@ -4,12 +4,6 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
 
         /// <summary>
@@ -18,6 +12,106 @@ namespace VELNONIX {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WDECKDataTable : global::System.Data.TypedTableBase<WDECKRow> {
+            
+            private global::System.Data.DataColumn columnWDMANDANT;
+            
+            private global::System.Data.DataColumn columnWDSA;
+            
+            private global::System.Data.DataColumn columnWDAUFKRS;
+            
+            private global::System.Data.DataColumn columnWDAUFLFD;
+            
+            private global::System.Data.DataColumn columnWDAUFPOS;
+            
+            private global::System.Data.DataColumn columnWDTYP;
+            
+            private global::System.Data.DataColumn columnWDUPOS;
+            
+            private global::System.Data.DataColumn columnWDKUNDNR;
+            
+            private global::System.Data.DataColumn columnWDWERK;
+            
+            private global::System.Data.DataColumn columnWDABT;
+            
+            private global::System.Data.DataColumn columnWDWAKZ;
+            
+            private global::System.Data.DataColumn columnWDART;
+            
+            private global::System.Data.DataColumn columnWDDESS;
+            
+            private global::System.Data.DataColumn columnWDCOLORIT;
+            
+            private global::System.Data.DataColumn columnWDFARBE;
+            
+            private global::System.Data.DataColumn columnWDBESCHICH;
+            
+            private global::System.Data.DataColumn columnWDVAR;
+            
+            private global::System.Data.DataColumn columnWDZUSTAND;
+            
+            private global::System.Data.DataColumn columnWDDAT;
+            
+            private global::System.Data.DataColumn columnWDLO;
+            
+            private global::System.Data.DataColumn columnWDZS;
+            
+            private global::System.Data.DataColumn columnWDAFOLGE;
+            
+            private global::System.Data.DataColumn columnWDBEDARF;
+            
+            private global::System.Data.DataColumn columnWDZUGET;
+            
+            private global::System.Data.DataColumn columnWDRESERV;
+            
+            private global::System.Data.DataColumn columnWDVERBR;
+            
+            private global::System.Data.DataColumn columnWDANZSTK;
+            
+            private global::System.Data.DataColumn columnWDKZBEDARF;
+            
+            private global::System.Data.DataColumn columnWDURAUFKRS;
+            
+            private global::System.Data.DataColumn columnWDURAUFLFD;
+            
+            private global::System.Data.DataColumn columnWDURAUFPOS;
+            
+            private global::System.Data.DataColumn columnWDVKNPOS;
+            
+            private global::System.Data.DataColumn columnWDPGLKZ;
+            
+            private global::System.Data.DataColumn columnWDABRKZ;
+            
+            private global::System.Data.DataColumn columnWDDISPOKZ;
+            
+            private global::System.Data.DataColumn columnWDERLKZ;
+            
+            private global::System.Data.DataColumn columnWDSLPOS;
+            
+            private global::System.Data.DataColumn columnWDPRART;
+            
+            private global::System.Data.DataColumn columnWDPRVAR;
+            
+            private global::System.Data.DataColumn columnWDBEDBAS;
+            
+            private global::System.Data.DataColumn columnWDLAGE;
+            
+            private global::System.Data.DataColumn columnWDVARFR;
+            
+            private global::System.Data.DataColumn columnWDBEDST;
+            
+            private global::System.Data.DataColumn columnWDFILLER;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WDECKRowChangeEventHandler WDECKRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WDECKRowChangeEventHandler WDECKRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WDECKRowChangeEventHandler WDECKRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WDECKRowChangeEventHandler WDECKRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -656,6 +750,55 @@ namespace VELNONIX {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void WDECKRowChangeEventHandler(object sender, WDECKRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class WDECKRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal WDECKRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class WDECKRowChangeEvent : global::System.EventArgs {
+            
+            private WDECKRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WDECKRowChangeEvent(WDECKRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WDECKRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -458,5 +458,17 @@ namespace VELNONIX {
                 this.columnVKKFILLER.MaxLength = 67;
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class VKKOPFRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal VKKOPFRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
     }
 }

@@ -2,12 +2,6 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -15,6 +9,132 @@ namespace VELNONIX {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BSSATZDataTable : global::System.Data.TypedTableBase<BSSATZRow> {
+            
+            private global::System.Data.DataColumn columnBSMANDANT;
+            
+            private global::System.Data.DataColumn columnBSKART;
+            
+            private global::System.Data.DataColumn columnBSAENDZL;
+            
+            private global::System.Data.DataColumn columnBSAENDBEN;
+            
+            private global::System.Data.DataColumn columnBSAENDDAT;
+            
+            private global::System.Data.DataColumn columnBSNEUBEN;
+            
+            private global::System.Data.DataColumn columnBSNEUDAT;
+            
+            private global::System.Data.DataColumn columnBSMTART;
+            
+            private global::System.Data.DataColumn columnBSBEZ;
+            
+            private global::System.Data.DataColumn columnBSSTDKVAR;
+            
+            private global::System.Data.DataColumn columnBSSTAKZ;
+            
+            private global::System.Data.DataColumn columnBSMUSTER;
+            
+            private global::System.Data.DataColumn columnBSFARBVW;
+            
+            private global::System.Data.DataColumn columnBSFARBSTUE;
+            
+            private global::System.Data.DataColumn columnBSPFVARN;
+            
+            private global::System.Data.DataColumn columnBSPROGRP;
+            
+            private global::System.Data.DataColumn columnBSARTGRP;
+            
+            private global::System.Data.DataColumn columnBSPMGRP;
+            
+            private global::System.Data.DataColumn columnBSBAUMKZ;
+            
+            private global::System.Data.DataColumn columnBSVERWEN;
+            
+            private global::System.Data.DataColumn columnBSFDZ;
+            
+            private global::System.Data.DataColumn columnBSFDZLEIST;
+            
+            private global::System.Data.DataColumn columnBSKNOTEN;
+            
+            private global::System.Data.DataColumn columnBSFAKTOR;
+            
+            private global::System.Data.DataColumn columnBSSRFNR;
+            
+            private global::System.Data.DataColumn columnBSCADKEY;
+            
+            private global::System.Data.DataColumn columnBSANZTB;
+            
+            private global::System.Data.DataColumn columnBSKRANF;
+            
+            private global::System.Data.DataColumn columnBSKRENDE;
+            
+            private global::System.Data.DataColumn columnBSKRMITTE;
+            
+            private global::System.Data.DataColumn columnBSFDFLGKR;
+            
+            private global::System.Data.DataColumn columnBSKRART;
+            
+            private global::System.Data.DataColumn columnBSSCHAERBR;
+            
+            private global::System.Data.DataColumn columnBSRIETF;
+            
+            private global::System.Data.DataColumn columnBSFDFLGRI;
+            
+            private global::System.Data.DataColumn columnBSBEM;
+            
+            private global::System.Data.DataColumn columnBSZOLLTNR;
+            
+            private global::System.Data.DataColumn columnBSSUBSTGR;
+            
+            private global::System.Data.DataColumn columnBSHANDICAP;
+            
+            private global::System.Data.DataColumn columnBSAFFINITY;
+            
+            private global::System.Data.DataColumn columnBSSUBST1;
+            
+            private global::System.Data.DataColumn columnBSSUBST2;
+            
+            private global::System.Data.DataColumn columnBSBLEACHED;
+            
+            private global::System.Data.DataColumn columnBSCLORINEST;
+            
+            private global::System.Data.DataColumn columnBSFIXTEMP;
+            
+            private global::System.Data.DataColumn columnBSPRODH;
+            
+            private global::System.Data.DataColumn columnBSMATKL;
+            
+            private global::System.Data.DataColumn columnBSPLGRP;
+            
+            private global::System.Data.DataColumn columnBSPLANART;
+            
+            private global::System.Data.DataColumn columnBSEKGRP;
+            
+            private global::System.Data.DataColumn columnBSBSTME;
+            
+            private global::System.Data.DataColumn columnBSVABME;
+            
+            private global::System.Data.DataColumn columnBSEKWSL;
+            
+            private global::System.Data.DataColumn columnBSINKZ;
+            
+            private global::System.Data.DataColumn columnBSINPR;
+            
+            private global::System.Data.DataColumn columnBSBEWAB;
+            
+            private global::System.Data.DataColumn columnBSFILLER;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -495,13 +615,17 @@ namespace VELNONIX {
             
             private global::System.Data.DataColumn columnGSCFILLER;
             
-            private GSCOLORRowChangeEventHandler GSCOLORRowChanging;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GSCOLORRowChangeEventHandler GSCOLORRowChanging;
             
-            private GSCOLORRowChangeEventHandler GSCOLORRowChanged;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GSCOLORRowChangeEventHandler GSCOLORRowChanged;
             
-            private GSCOLORRowChangeEventHandler GSCOLORRowDeleting;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GSCOLORRowChangeEventHandler GSCOLORRowDeleting;
             
-            private GSCOLORRowChangeEventHandler GSCOLORRowDeleted;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GSCOLORRowChangeEventHandler GSCOLORRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -597,6 +721,55 @@ namespace VELNONIX {
             public global::System.Data.DataColumn GSCNEUBENColumn {
                 get {
                     return this.columnGSCNEUBEN;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void BSSATZRowChangeEventHandler(object sender, BSSATZRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class BSSATZRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal BSSATZRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class BSSATZRowChangeEvent : global::System.EventArgs {
+            
+            private BSSATZRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSSATZRowChangeEvent(BSSATZRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSSATZRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

@@ -6,12 +6,6 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
         
         /// <summary>
@@ -20,6 +14,111 @@ namespace VELNONIX {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WASTGADataTable : global::System.Data.TypedTableBase<WASTGARow> {
+            
+            private global::System.Data.DataColumn columnWAGMANDANT;
+            
+            private global::System.Data.DataColumn columnWAGKUNDNR;
+            
+            private global::System.Data.DataColumn columnWAGWERK;
+            
+            private global::System.Data.DataColumn columnWAGABT;
+            
+            private global::System.Data.DataColumn columnWAGART;
+            
+            private global::System.Data.DataColumn columnWAGVAR;
+            
+            private global::System.Data.DataColumn columnWAGWCOL;
+            
+            private global::System.Data.DataColumn columnWAGPSA;
+            
+            private global::System.Data.DataColumn columnWAGPOS;
+            
+            private global::System.Data.DataColumn columnWAGFOLGEPOS;
+            
+            private global::System.Data.DataColumn columnWAGGART;
+            
+            private global::System.Data.DataColumn columnWAGGVAR;
+            
+            private global::System.Data.DataColumn columnWAGGFARBE;
+            
+            private global::System.Data.DataColumn columnWAGFDZ;
+            
+            private global::System.Data.DataColumn columnWAGABF;
+            
+            private global::System.Data.DataColumn columnWAGKGNET;
+            
+            private global::System.Data.DataColumn columnWAGKGBRUT;
+            
+            private global::System.Data.DataColumn columnWAGDISPOKZ;
+            
+            private global::System.Data.DataColumn columnWAGBEM;
+            
+            private global::System.Data.DataColumn columnWAGEAFAKTOR;
+            
+            private global::System.Data.DataColumn columnWAGGRLFDM;
+            
+            private global::System.Data.DataColumn columnWAGKZQM;
+            
+            private global::System.Data.DataColumn columnWAGPROZWG;
+            
+            private global::System.Data.DataColumn columnWAGABFALL;
+            
+            private global::System.Data.DataColumn columnWAGAUFM;
+            
+            private global::System.Data.DataColumn columnWAGANT;
+            
+            private global::System.Data.DataColumn columnWAGEINL;
+            
+            private global::System.Data.DataColumn columnWAGSPANNV;
+            
+            private global::System.Data.DataColumn columnWAGSPANNB;
+            
+            private global::System.Data.DataColumn columnWAGSPANNF;
+            
+            private global::System.Data.DataColumn columnWAGVARKZ;
+            
+            private global::System.Data.DataColumn columnWAGNA1;
+            
+            private global::System.Data.DataColumn columnWAGNA2;
+            
+            private global::System.Data.DataColumn columnWAGNA3;
+            
+            private global::System.Data.DataColumn columnWAGNA4;
+            
+            private global::System.Data.DataColumn columnWAGNA5;
+            
+            private global::System.Data.DataColumn columnWAGNP;
+            
+            private global::System.Data.DataColumn columnWAGWEAVIN;
+            
+            private global::System.Data.DataColumn columnWAGWEEMBR;
+            
+            private global::System.Data.DataColumn columnWAGFLOATING;
+            
+            private global::System.Data.DataColumn columnWAGFL;
+            
+            private global::System.Data.DataColumn columnWAGFLNA1;
+            
+            private global::System.Data.DataColumn columnWAGFLNA2;
+            
+            private global::System.Data.DataColumn columnWAGFLNA3;
+            
+            private global::System.Data.DataColumn columnWAGFLNA4;
+            
+            private global::System.Data.DataColumn columnWAGFLNA5;
+            
+            private global::System.Data.DataColumn columnWAGFLNP;
+            
+            private global::System.Data.DataColumn columnWAGFILLER;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTGARowChangeEventHandler WASTGARowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTGARowChangeEventHandler WASTGARowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTGARowChangeEventHandler WASTGARowDeleting;
             
             /// <summary>
             /// Raised from OnRowDeleted after the base RowDeleted handlers, with the row already in
@@ -628,6 +727,104 @@ namespace VELNONIX {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event WASTKERowChangeEventHandler WASTKERowDeleted;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void WASTGARowChangeEventHandler(object sender, WASTGARowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class WASTGARow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal WASTGARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class WASTGARowChangeEvent : global::System.EventArgs {
+            
+            private WASTGARow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WASTGARowChangeEvent(WASTGARow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WASTGARow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void WASTKERowChangeEventHandler(object sender, WASTKERowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class WASTKERow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal WASTKERow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class WASTKERowChangeEvent : global::System.EventArgs {
+            
+            private WASTKERow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WASTKERowChangeEvent(WASTKERow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WASTKERow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }

@@ -2,12 +2,6 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
 
         /// <summary>
@@ -16,6 +10,102 @@ namespace VELNONIX {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WTGEWDataTable : global::System.Data.TypedTableBase<WTGEWRow> {
+            
+            private global::System.Data.DataColumn columnWTGMANDANT;
+            
+            private global::System.Data.DataColumn columnWTGKUNDNR;
+            
+            private global::System.Data.DataColumn columnWTGWERK;
+            
+            private global::System.Data.DataColumn columnWTGABT;
+            
+            private global::System.Data.DataColumn columnWTGART;
+            
+            private global::System.Data.DataColumn columnWTGVAR;
+            
+            private global::System.Data.DataColumn columnWTGAENZL;
+            
+            private global::System.Data.DataColumn columnWTGAENB;
+            
+            private global::System.Data.DataColumn columnWTGAEND;
+            
+            private global::System.Data.DataColumn columnWTGNEUB;
+            
+            private global::System.Data.DataColumn columnWTGNEUD;
+            
+            private global::System.Data.DataColumn columnWTGWBBRT;
+            
+            private global::System.Data.DataColumn columnWTGWBF;
+            
+            private global::System.Data.DataColumn columnWTGFDISM;
+            
+            private global::System.Data.DataColumn columnWTGFDLGS;
+            
+            private global::System.Data.DataColumn columnWTGFDLFS;
+            
+            private global::System.Data.DataColumn columnWTGSFLG;
+            
+            private global::System.Data.DataColumn columnWTGKCOL;
+            
+            private global::System.Data.DataColumn columnWTGSMTRS;
+            
+            private global::System.Data.DataColumn columnWTGREAPPI;
+            
+            private global::System.Data.DataColumn columnWTGRNAME;
+            
+            private global::System.Data.DataColumn columnWTGCHORE;
+            
+            private global::System.Data.DataColumn columnWTGRDENS;
+            
+            private global::System.Data.DataColumn columnWTGRDENSTM;
+            
+            private global::System.Data.DataColumn columnWTGRDENSTP;
+            
+            private global::System.Data.DataColumn columnWTGKARTEN;
+            
+            private global::System.Data.DataColumn columnWTGPLATINEN;
+            
+            private global::System.Data.DataColumn columnWTGNOPPEN;
+            
+            private global::System.Data.DataColumn columnWTGANZRAPP;
+            
+            private global::System.Data.DataColumn columnWTGRWRAPH;
+            
+            private global::System.Data.DataColumn columnWTGRWRAPB;
+            
+            private global::System.Data.DataColumn columnWTGRWRAPHFD;
+            
+            private global::System.Data.DataColumn columnWTGRWRAPBFD;
+            
+            private global::System.Data.DataColumn columnWTGPANELS;
+            
+            private global::System.Data.DataColumn columnWTGSHEDS;
+            
+            private global::System.Data.DataColumn columnWTGNFLRH;
+            
+            private global::System.Data.DataColumn columnWTGNFLRA;
+            
+            private global::System.Data.DataColumn columnWTGNFTOLM;
+            
+            private global::System.Data.DataColumn columnWTGNFTOLP;
+            
+            private global::System.Data.DataColumn columnWTGMFLRH;
+            
+            private global::System.Data.DataColumn columnWTGMFLRA;
+            
+            private global::System.Data.DataColumn columnWTGMFTOLM;
+            
+            private global::System.Data.DataColumn columnWTGMFTOLP;
+            
+            private global::System.Data.DataColumn columnWTGHFLRH;
+            
+            private global::System.Data.DataColumn columnWTGHFLRA;
+            
+            private global::System.Data.DataColumn columnWTGHFTOLM;
+            
+            private global::System.Data.DataColumn columnWTGHFTOLP;
+            
+            private global::System.Data.DataColumn columnWTGFILLER;
 
             /// <summary>
             /// These accessors return the schema column itself, not a value. They are for column
@@ -506,6 +596,55 @@ namespace VELNONIX {
                     // NewRowFromBuilder. e.Action passes through unchanged, so handlers can tell
                     // an add from a change or a commit.
                     this.WTGEWRowChanged(this, new WTGEWRowChangeEvent(((WTGEWRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void WTGEWRowChangeEventHandler(object sender, WTGEWRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class WTGEWRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal WTGEWRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class WTGEWRowChangeEvent : global::System.EventArgs {
+            
+            private WTGEWRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WTGEWRowChangeEvent(WTGEWRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WTGEWRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

@@ -12,6 +12,104 @@ namespace VELNONIX {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class ABKOPFDataTable : global::System.Data.TypedTableBase<ABKOPFRow> {
+            
+            private global::System.Data.DataColumn columnABKMANDANT;
+            
+            private global::System.Data.DataColumn columnABKAUFKRS;
+            
+            private global::System.Data.DataColumn columnABKAUFLFD;
+            
+            private global::System.Data.DataColumn columnABKAUFART;
+            
+            private global::System.Data.DataColumn columnABKKUNDNR;
+            
+            private global::System.Data.DataColumn columnABKWERK;
+            
+            private global::System.Data.DataColumn columnABKABT;
+            
+            private global::System.Data.DataColumn columnABKVTRNR;
+            
+            private global::System.Data.DataColumn columnABKAEDAT;
+            
+            private global::System.Data.DataColumn columnABKKDAUFTNR;
+            
+            private global::System.Data.DataColumn columnABKKDAUFDAT;
+            
+            private global::System.Data.DataColumn columnABKKDZEICH;
+            
+            private global::System.Data.DataColumn columnABKKDSB;
+            
+            private global::System.Data.DataColumn columnABKARTSB;
+            
+            private global::System.Data.DataColumn columnABKORDER;
+            
+            private global::System.Data.DataColumn columnABKSPED;
+            
+            private global::System.Data.DataColumn columnABKVERSART;
+            
+            private global::System.Data.DataColumn columnABKVERPART;
+            
+            private global::System.Data.DataColumn columnABKVERSADR;
+            
+            private global::System.Data.DataColumn columnABKDIVADR;
+            
+            private global::System.Data.DataColumn columnABKBSTADR;
+            
+            private global::System.Data.DataColumn columnABKBSTDAT;
+            
+            private global::System.Data.DataColumn columnABKRECHADR;
+            
+            private global::System.Data.DataColumn columnABKAUFTTXT1;
+            
+            private global::System.Data.DataColumn columnABKAUFTTXT2;
+            
+            private global::System.Data.DataColumn columnABKZENTREG;
+            
+            private global::System.Data.DataColumn columnABKTEXTE11;
+            
+            private global::System.Data.DataColumn columnABKTEXTE12;
+            
+            private global::System.Data.DataColumn columnABKTEXTE13;
+            
+            private global::System.Data.DataColumn columnABKTEXTE14;
+            
+            private global::System.Data.DataColumn columnABKTEXTE21;
+            
+            private global::System.Data.DataColumn columnABKTEXTE22;
+            
+            private global::System.Data.DataColumn columnABKTEXTE23;
+            
+            private global::System.Data.DataColumn columnABKTEXTE24;
+            
+            private global::System.Data.DataColumn columnABKAENDZL;
+            
+            private global::System.Data.DataColumn columnABKAENDBEN;
+            
+            private global::System.Data.DataColumn columnABKAENDDAT;
+            
+            private global::System.Data.DataColumn columnABKNEUBEN;
+            
+            private global::System.Data.DataColumn columnABKNEUDAT;
+            
+            private global::System.Data.DataColumn columnABKDIVARTKZ;
+            
+            private global::System.Data.DataColumn columnABKAGKKZ;
+            
+            private global::System.Data.DataColumn columnABKKDKONTR;
+            
+            private global::System.Data.DataColumn columnABKSTKZL;
+            
+            private global::System.Data.DataColumn columnABKCOMPKZ;
+            
+            private global::System.Data.DataColumn columnABKFILLER;
+            
+            private ABKOPFRowChangeEventHandler ed;
+            
+            private ABKOPFRowChangeEventHandler ee;
+            
+            private ABKOPFRowChangeEventHandler ef;
+            
+            private ABKOPFRowChangeEventHandler eg;
 
             /// <summary>
             /// Subscriptions go straight to the backing delegate. Adding the same handler twice
@@ -544,6 +642,55 @@ namespace VELNONIX {
                 // The dataset schema is then added so the set can resolve the table type.
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ABKOPFRowChangeEventHandler(object sender, ABKOPFRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ABKOPFRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ABKOPFRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ABKOPFRowChangeEvent : global::System.EventArgs {
+            
+            private ABKOPFRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ABKOPFRowChangeEvent(ABKOPFRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ABKOPFRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

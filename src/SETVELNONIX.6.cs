@@ -4,12 +4,6 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -17,6 +11,208 @@ namespace VELNONIX {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GAAUFDataTable : global::System.Data.TypedTableBase<GAAUFRow> {
+            
+            private global::System.Data.DataColumn columnGAMANDANT;
+            
+            private global::System.Data.DataColumn columnGAAUFKRS;
+            
+            private global::System.Data.DataColumn columnGAAUFLFD;
+            
+            private global::System.Data.DataColumn columnGAAUFPOS;
+            
+            private global::System.Data.DataColumn columnGASA;
+            
+            private global::System.Data.DataColumn columnGAPOS;
+            
+            private global::System.Data.DataColumn columnGAAENDZL;
+            
+            private global::System.Data.DataColumn columnGAAENDBEN;
+            
+            private global::System.Data.DataColumn columnGAAENDDAT;
+            
+            private global::System.Data.DataColumn columnGANEUBEN;
+            
+            private global::System.Data.DataColumn columnGANEUDAT;
+            
+            private global::System.Data.DataColumn columnGADATVON;
+            
+            private global::System.Data.DataColumn columnGADATBIS;
+            
+            private global::System.Data.DataColumn columnGADATVON1;
+            
+            private global::System.Data.DataColumn columnGADATBIS1;
+            
+            private global::System.Data.DataColumn columnGAART;
+            
+            private global::System.Data.DataColumn columnGAVAR;
+            
+            private global::System.Data.DataColumn columnGAFARBE;
+            
+            private global::System.Data.DataColumn columnGAURVAR;
+            
+            private global::System.Data.DataColumn columnGADEZI;
+            
+            private global::System.Data.DataColumn columnGAKG1;
+            
+            private global::System.Data.DataColumn columnGASP1;
+            
+            private global::System.Data.DataColumn columnGAKA1;
+            
+            private global::System.Data.DataColumn columnGAKG2;
+            
+            private global::System.Data.DataColumn columnGASP2;
+            
+            private global::System.Data.DataColumn columnGAKA2;
+            
+            private global::System.Data.DataColumn columnGAKG3;
+            
+            private global::System.Data.DataColumn columnGASP3;
+            
+            private global::System.Data.DataColumn columnGAKA3;
+            
+            private global::System.Data.DataColumn columnGAKG4;
+            
+            private global::System.Data.DataColumn columnGASP4;
+            
+            private global::System.Data.DataColumn columnGAKA4;
+            
+            private global::System.Data.DataColumn columnGAKG5;
+            
+            private global::System.Data.DataColumn columnGASP5;
+            
+            private global::System.Data.DataColumn columnGAKA5;
+            
+            private global::System.Data.DataColumn columnGAKG6;
+            
+            private global::System.Data.DataColumn columnGASP6;
+            
+            private global::System.Data.DataColumn columnGAKA6;
+            
+            private global::System.Data.DataColumn columnGAKG7;
+            
+            private global::System.Data.DataColumn columnGASP7;
+            
+            private global::System.Data.DataColumn columnGAKA7;
+            
+            private global::System.Data.DataColumn columnGAABF;
+            
+            private global::System.Data.DataColumn columnGAERLKZ;
+            
+            private global::System.Data.DataColumn columnGADISPOKZ;
+            
+            private global::System.Data.DataColumn columnGALO;
+            
+            private global::System.Data.DataColumn columnGALB;
+            
+            private global::System.Data.DataColumn columnGALP;
+            
+            private global::System.Data.DataColumn columnGAAUFBKZ;
+            
+            private global::System.Data.DataColumn columnGABEM;
+            
+            private global::System.Data.DataColumn columnGAVPEINH;
+            
+            private global::System.Data.DataColumn columnGAHUELSE;
+            
+            private global::System.Data.DataColumn columnGAANZBAUM;
+            
+            private global::System.Data.DataColumn columnGASPUL;
+            
+            private global::System.Data.DataColumn columnGALAENGE;
+            
+            private global::System.Data.DataColumn columnGASPULGEW;
+            
+            private global::System.Data.DataColumn columnGAAG;
+            
+            private global::System.Data.DataColumn columnGAPRODV;
+            
+            private global::System.Data.DataColumn columnGAAUFMSL;
+            
+            private global::System.Data.DataColumn columnGAKF;
+            
+            private global::System.Data.DataColumn columnGAFDRES;
+            
+            private global::System.Data.DataColumn columnGAWICKL;
+            
+            private global::System.Data.DataColumn columnGASACHB;
+            
+            private global::System.Data.DataColumn columnGAANLO;
+            
+            private global::System.Data.DataColumn columnGAANLB;
+            
+            private global::System.Data.DataColumn columnGAANLP;
+            
+            private global::System.Data.DataColumn columnGAANAUFBKZ;
+            
+            private global::System.Data.DataColumn columnGALIEFSCH;
+            
+            private global::System.Data.DataColumn columnGAFREIDAT;
+            
+            private global::System.Data.DataColumn columnGAFREIBEN;
+            
+            private global::System.Data.DataColumn columnGALIEFNR;
+            
+            private global::System.Data.DataColumn columnGAMATKOMPDR;
+            
+            private global::System.Data.DataColumn columnGAFUSSTEXT;
+            
+            private global::System.Data.DataColumn columnGAAFOLGE;
+            
+            private global::System.Data.DataColumn columnGAAUFTRKZ;
+            
+            private global::System.Data.DataColumn columnGABDEKZ;
+            
+            private global::System.Data.DataColumn columnGABASMG2;
+            
+            private global::System.Data.DataColumn columnGABRUTTOKZ;
+            
+            private global::System.Data.DataColumn columnGAERSATZ;
+            
+            private global::System.Data.DataColumn columnGAURSA;
+            
+            private global::System.Data.DataColumn columnGAURPOS;
+            
+            private global::System.Data.DataColumn columnGATLSA;
+            
+            private global::System.Data.DataColumn columnGATLPOS;
+            
+            private global::System.Data.DataColumn columnGAINFOKZ;
+            
+            private global::System.Data.DataColumn columnGADECKUNG;
+            
+            private global::System.Data.DataColumn columnGAUSERZK;
+            
+            private global::System.Data.DataColumn columnGAVARKZ;
+            
+            private global::System.Data.DataColumn columnGAZUKOMP;
+            
+            private global::System.Data.DataColumn columnGAAFDLGS;
+            
+            private global::System.Data.DataColumn columnGAAFDLGSZ;
+            
+            private global::System.Data.DataColumn columnGAGESFDZ;
+            
+            private global::System.Data.DataColumn columnGABEDFDZ;
+            
+            private global::System.Data.DataColumn columnGAZLLG;
+            
+            private global::System.Data.DataColumn columnGAABF2;
+            
+            private global::System.Data.DataColumn columnGAZBEDKG;
+            
+            private global::System.Data.DataColumn columnGAFILLER;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GAAUFRowChangeEventHandler GAAUFRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GAAUFRowChangeEventHandler GAAUFRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GAAUFRowChangeEventHandler GAAUFRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GAAUFRowChangeEventHandler GAAUFRowDeleted;
             /// <summary>
             /// Builds the table schema once: it creates every column, adds them in a fixed order
             /// and then sets nullability and length limits. It must finish before any row is
@@ -510,6 +706,55 @@ namespace VELNONIX {
                 // After this call the row is detached. Any further Remove of the same row, or any
                 // read through this table, no longer finds it.
                 this.Rows.Remove(row);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void GAAUFRowChangeEventHandler(object sender, GAAUFRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class GAAUFRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal GAAUFRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class GAAUFRowChangeEvent : global::System.EventArgs {
+            
+            private GAAUFRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public GAAUFRowChangeEvent(GAAUFRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public GAAUFRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

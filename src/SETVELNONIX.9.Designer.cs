@@ -3,6 +3,602 @@ namespace VELNONIX {
     
     public partial class SETVELNONIX : global::System.Data.DataSet {
         public partial class WASTAMMDataTable : global::System.Data.TypedTableBase<WASTAMMRow> {
+            
+            private global::System.Data.DataColumn columnWAMANDANT;
+            
+            private global::System.Data.DataColumn columnWAKUNDNR;
+            
+            private global::System.Data.DataColumn columnWAWERK;
+            
+            private global::System.Data.DataColumn columnWAABT;
+            
+            private global::System.Data.DataColumn columnWAART;
+            
+            private global::System.Data.DataColumn columnWAVAR;
+            
+            private global::System.Data.DataColumn columnWAAENZL;
+            
+            private global::System.Data.DataColumn columnWAAENB;
+            
+            private global::System.Data.DataColumn columnWAAEND;
+            
+            private global::System.Data.DataColumn columnWANEUB;
+            
+            private global::System.Data.DataColumn columnWANEUD;
+            
+            private global::System.Data.DataColumn columnWABEZ;
+            
+            private global::System.Data.DataColumn columnWAMTART;
+            
+            private global::System.Data.DataColumn columnWAMU;
+            
+            private global::System.Data.DataColumn columnWARKZ;
+            
+            private global::System.Data.DataColumn columnWAFKZ;
+            
+            private global::System.Data.DataColumn columnWAMUART;
+            
+            private global::System.Data.DataColumn columnWAMUNR;
+            
+            private global::System.Data.DataColumn columnWAHERLD;
+            
+            private global::System.Data.DataColumn columnWAFDDIM;
+            
+            private global::System.Data.DataColumn columnWAMURLOD;
+            
+            private global::System.Data.DataColumn columnWAMUPROD;
+            
+            private global::System.Data.DataColumn columnWAMUCTOD;
+            
+            private global::System.Data.DataColumn columnWAMUDTRL;
+            
+            private global::System.Data.DataColumn columnWAMUBIRL;
+            
+            private global::System.Data.DataColumn columnWAGASTA;
+            
+            private global::System.Data.DataColumn columnWAMASTA;
+            
+            private global::System.Data.DataColumn columnWAKESTA;
+            
+            private global::System.Data.DataColumn columnWAROSTA;
+            
+            private global::System.Data.DataColumn columnWARBSTA;
+            
+            private global::System.Data.DataColumn columnWAFBSTA;
+            
+            private global::System.Data.DataColumn columnWARPROF;
+            
+            private global::System.Data.DataColumn columnWAFPROF;
+            
+            private global::System.Data.DataColumn columnWARLSTA;
+            
+            private global::System.Data.DataColumn columnWAFLSTA;
+            
+            private global::System.Data.DataColumn columnWARSTAKZ;
+            
+            private global::System.Data.DataColumn columnWAWAART;
+            
+            private global::System.Data.DataColumn columnWARFERTKZ;
+            
+            private global::System.Data.DataColumn columnWARKL;
+            
+            private global::System.Data.DataColumn columnWARMEHRB;
+            
+            private global::System.Data.DataColumn columnWARVOLL;
+            
+            private global::System.Data.DataColumn columnWARAUFM;
+            
+            private global::System.Data.DataColumn columnWATRAUFM;
+            
+            private global::System.Data.DataColumn columnWATRLG;
+            
+            private global::System.Data.DataColumn columnWARSTDLG;
+            
+            private global::System.Data.DataColumn columnWARSTDGW;
+            
+            private global::System.Data.DataColumn columnWARABLOM;
+            
+            private global::System.Data.DataColumn columnWARMUNR;
+            
+            private global::System.Data.DataColumn columnWARBEM;
+            
+            private global::System.Data.DataColumn columnWATEXTE1;
+            
+            private global::System.Data.DataColumn columnWATEXTE2;
+            
+            private global::System.Data.DataColumn columnWATEXTE3;
+            
+            private global::System.Data.DataColumn columnWATEXTE4;
+            
+            private global::System.Data.DataColumn columnWAKRITI;
+            
+            private global::System.Data.DataColumn columnWARGKZ1;
+            
+            private global::System.Data.DataColumn columnWAGFKZ;
+            
+            private global::System.Data.DataColumn columnWARAUFT;
+            
+            private global::System.Data.DataColumn columnWARAUFD;
+            
+            private global::System.Data.DataColumn columnWARUNGLFM;
+            
+            private global::System.Data.DataColumn columnWARUNGQM;
+            
+            private global::System.Data.DataColumn columnWARUNBRT;
+            
+            private global::System.Data.DataColumn columnWARUNFDK;
+            
+            private global::System.Data.DataColumn columnWARUNFDS;
+            
+            private global::System.Data.DataColumn columnWARWBRT;
+            
+            private global::System.Data.DataColumn columnWARBRLST;
+            
+            private global::System.Data.DataColumn columnWARBRTOL;
+            
+            private global::System.Data.DataColumn columnWARGRQM;
+            
+            private global::System.Data.DataColumn columnWARGRLFD;
+            
+            private global::System.Data.DataColumn columnWARGWTOL;
+            
+            private global::System.Data.DataColumn columnWARARTDICKE;
+            
+            private global::System.Data.DataColumn columnWARARTTOLP;
+            
+            private global::System.Data.DataColumn columnWARARTTOLM;
+            
+            private global::System.Data.DataColumn columnWARFDDIK;
+            
+            private global::System.Data.DataColumn columnWARFDDIS;
+            
+            private global::System.Data.DataColumn columnWABIND;
+            
+            private global::System.Data.DataColumn columnWARIPP;
+            
+            private global::System.Data.DataColumn columnWASCHLICHTGR;
+            
+            private global::System.Data.DataColumn columnWASCHLICHTNR;
+            
+            private global::System.Data.DataColumn columnWAEINZNR;
+            
+            private global::System.Data.DataColumn columnWATSDSCH;
+            
+            private global::System.Data.DataColumn columnWASTTEIL;
+            
+            private global::System.Data.DataColumn columnWAFSTAKZ;
+            
+            private global::System.Data.DataColumn columnWAFFERTKZ;
+            
+            private global::System.Data.DataColumn columnWAAUSART;
+            
+            private global::System.Data.DataColumn columnWASTUEART;
+            
+            private global::System.Data.DataColumn columnWAVWART;
+            
+            private global::System.Data.DataColumn columnWAVWVAR;
+            
+            private global::System.Data.DataColumn columnWAVARFR;
+            
+            private global::System.Data.DataColumn columnWAFMEHRB;
+            
+            private global::System.Data.DataColumn columnWAFVOLL;
+            
+            private global::System.Data.DataColumn columnWAFAUFM;
+            
+            private global::System.Data.DataColumn columnWAFSTDLG;
+            
+            private global::System.Data.DataColumn columnWAFSTDGW;
+            
+            private global::System.Data.DataColumn columnWAFABLOM;
+            
+            private global::System.Data.DataColumn columnWAGVORL;
+            
+            private global::System.Data.DataColumn columnWAOVORL;
+            
+            private global::System.Data.DataColumn columnWAFRBST;
+            
+            private global::System.Data.DataColumn columnWALAMFR;
+            
+            private global::System.Data.DataColumn columnWAFGKZ1;
+            
+            private global::System.Data.DataColumn columnWAFGKZ2;
+            
+            private global::System.Data.DataColumn columnWAFGKZ3;
+            
+            private global::System.Data.DataColumn columnWASCHLKZ;
+            
+            private global::System.Data.DataColumn columnWAFAUFT;
+            
+            private global::System.Data.DataColumn columnWAFAUFD;
+            
+            private global::System.Data.DataColumn columnWAFKART;
+            
+            private global::System.Data.DataColumn columnWAKOLL;
+            
+            private global::System.Data.DataColumn columnWAFBEM;
+            
+            private global::System.Data.DataColumn columnWAFUNGLFM;
+            
+            private global::System.Data.DataColumn columnWAFUNGQM;
+            
+            private global::System.Data.DataColumn columnWAFUNBRT;
+            
+            private global::System.Data.DataColumn columnWAFUNFDK;
+            
+            private global::System.Data.DataColumn columnWAFUNFDS;
+            
+            private global::System.Data.DataColumn columnWAFBRTU;
+            
+            private global::System.Data.DataColumn columnWAFBRTUT;
+            
+            private global::System.Data.DataColumn columnWAFBRTL;
+            
+            private global::System.Data.DataColumn columnWAFBRTLT;
+            
+            private global::System.Data.DataColumn columnWASCHNK;
+            
+            private global::System.Data.DataColumn columnWALAEAEND;
+            
+            private global::System.Data.DataColumn columnWARENDEM;
+            
+            private global::System.Data.DataColumn columnWARENDEMNT;
+            
+            private global::System.Data.DataColumn columnWAGWVERL;
+            
+            private global::System.Data.DataColumn columnWAALKV;
+            
+            private global::System.Data.DataColumn columnWAFGRQM;
+            
+            private global::System.Data.DataColumn columnWAFGRLFD;
+            
+            private global::System.Data.DataColumn columnWAFGWTOL;
+            
+            private global::System.Data.DataColumn columnWAFARTDICKE;
+            
+            private global::System.Data.DataColumn columnWAFARTTOLP;
+            
+            private global::System.Data.DataColumn columnWAFARTTOLM;
+            
+            private global::System.Data.DataColumn columnWAFFDDIK;
+            
+            private global::System.Data.DataColumn columnWAFFDDIS;
+            
+            private global::System.Data.DataColumn columnWAUNI;
+            
+            private global::System.Data.DataColumn columnWACOLORKZ;
+            
+            private global::System.Data.DataColumn columnWAUNIGA;
+            
+            private global::System.Data.DataColumn columnWAGEWICHT2;
+            
+            private global::System.Data.DataColumn columnWAFVERF1;
+            
+            private global::System.Data.DataColumn columnWAFVERF2;
+            
+            private global::System.Data.DataColumn columnWAFVERF3;
+            
+            private global::System.Data.DataColumn columnWAFVERF4;
+            
+            private global::System.Data.DataColumn columnWAFZUSTAND1;
+            
+            private global::System.Data.DataColumn columnWAFZUSTAND2;
+            
+            private global::System.Data.DataColumn columnWAFZUSTAND3;
+            
+            private global::System.Data.DataColumn columnWAFZUSTAND4;
+            
+            private global::System.Data.DataColumn columnWAFVERFN1;
+            
+            private global::System.Data.DataColumn columnWAFVERFN2;
+            
+            private global::System.Data.DataColumn columnWAFVERFN3;
+            
+            private global::System.Data.DataColumn columnWAFVERFN4;
+            
+            private global::System.Data.DataColumn columnWAFFGRPN1;
+            
+            private global::System.Data.DataColumn columnWAFFGRPN2;
+            
+            private global::System.Data.DataColumn columnWAFFGRPN3;
+            
+            private global::System.Data.DataColumn columnWAFFGRPN4;
+            
+            private global::System.Data.DataColumn columnWAVNRKZ;
+            
+            private global::System.Data.DataColumn columnWAZUSTKZ;
+            
+            private global::System.Data.DataColumn columnWAUEKLOKZ;
+            
+            private global::System.Data.DataColumn columnWAFSUBST;
+            
+            private global::System.Data.DataColumn columnWAMAXFA;
+            
+            private global::System.Data.DataColumn columnWAAKZWG;
+            
+            private global::System.Data.DataColumn columnWAFRESTF;
+            
+            private global::System.Data.DataColumn columnWADRUCKBAR;
+            
+            private global::System.Data.DataColumn columnWAVBRGQM;
+            
+            private global::System.Data.DataColumn columnWALEDR;
+            
+            private global::System.Data.DataColumn columnWADVERF1;
+            
+            private global::System.Data.DataColumn columnWADVERF2;
+            
+            private global::System.Data.DataColumn columnWADVERF3;
+            
+            private global::System.Data.DataColumn columnWADVERF4;
+            
+            private global::System.Data.DataColumn columnWADZUSTAND1;
+            
+            private global::System.Data.DataColumn columnWADZUSTAND2;
+            
+            private global::System.Data.DataColumn columnWADZUSTAND3;
+            
+            private global::System.Data.DataColumn columnWADZUSTAND4;
+            
+            private global::System.Data.DataColumn columnWADVERFN1;
+            
+            private global::System.Data.DataColumn columnWADVERFN2;
+            
+            private global::System.Data.DataColumn columnWADVERFN3;
+            
+            private global::System.Data.DataColumn columnWADVERFN4;
+            
+            private global::System.Data.DataColumn columnWADFGRPN1;
+            
+            private global::System.Data.DataColumn columnWADFGRPN2;
+            
+            private global::System.Data.DataColumn columnWADFGRPN3;
+            
+            private global::System.Data.DataColumn columnWADFGRPN4;
+            
+            private global::System.Data.DataColumn columnWADSUBST;
+            
+            private global::System.Data.DataColumn columnWADRESTF;
+            
+            private global::System.Data.DataColumn columnWAFAKTOR;
+            
+            private global::System.Data.DataColumn columnWABSUBST;
+            
+            private global::System.Data.DataColumn columnWAVORBWA;
+            
+            private global::System.Data.DataColumn columnWANACHBWA;
+            
+            private global::System.Data.DataColumn columnWAVORBFB;
+            
+            private global::System.Data.DataColumn columnWANACHBFB;
+            
+            private global::System.Data.DataColumn columnWAVORBDR;
+            
+            private global::System.Data.DataColumn columnWANACHBDR;
+            
+            private global::System.Data.DataColumn columnWAVORBAP;
+            
+            private global::System.Data.DataColumn columnWANACHBAP;
+            
+            private global::System.Data.DataColumn columnWAMVB;
+            
+            private global::System.Data.DataColumn columnWAMNB;
+            
+            private global::System.Data.DataColumn columnWACVB;
+            
+            private global::System.Data.DataColumn columnWACNB;
+            
+            private global::System.Data.DataColumn columnWABVB;
+            
+            private global::System.Data.DataColumn columnWABNB;
+            
+            private global::System.Data.DataColumn columnWASVB;
+            
+            private global::System.Data.DataColumn columnWASNB;
+            
+            private global::System.Data.DataColumn columnWASUBSTGR;
+            
+            private global::System.Data.DataColumn columnWAHANDICAP;
+            
+            private global::System.Data.DataColumn columnWAZUSCHAB;
+            
+            private global::System.Data.DataColumn columnWALOSGRFB;
+            
+            private global::System.Data.DataColumn columnWAQCCHECK;
+            
+            private global::System.Data.DataColumn columnWADART;
+            
+            private global::System.Data.DataColumn columnWADVAR;
+            
+            private global::System.Data.DataColumn columnWADSTDKZ;
+            
+            private global::System.Data.DataColumn columnWADSACHB;
+            
+            private global::System.Data.DataColumn columnWASCHNKZ;
+            
+            private global::System.Data.DataColumn columnWAPROGRP;
+            
+            private global::System.Data.DataColumn columnWAARTGRP;
+            
+            private global::System.Data.DataColumn columnWAWBZEIT;
+            
+            private global::System.Data.DataColumn columnWAMINBST;
+            
+            private global::System.Data.DataColumn columnWAMAXBST;
+            
+            private global::System.Data.DataColumn columnWAOPTMGR;
+            
+            private global::System.Data.DataColumn columnWAOPTMGF;
+            
+            private global::System.Data.DataColumn columnWARMINPMENG;
+            
+            private global::System.Data.DataColumn columnWAFMINPMENG;
+            
+            private global::System.Data.DataColumn columnWAUEBM;
+            
+            private global::System.Data.DataColumn columnWAUEBG;
+            
+            private global::System.Data.DataColumn columnWAUEBF;
+            
+            private global::System.Data.DataColumn columnWAMATPRF;
+            
+            private global::System.Data.DataColumn columnWABRTPRF;
+            
+            private global::System.Data.DataColumn columnWAGQMPRF;
+            
+            private global::System.Data.DataColumn columnWASTKGP;
+            
+            private global::System.Data.DataColumn columnWASCHLIP;
+            
+            private global::System.Data.DataColumn columnWASCHLIA;
+            
+            private global::System.Data.DataColumn columnWALPABR;
+            
+            private global::System.Data.DataColumn columnWADISPZS;
+            
+            private global::System.Data.DataColumn columnWADRPAR;
+            
+            private global::System.Data.DataColumn columnWAZUSTR;
+            
+            private global::System.Data.DataColumn columnWAWDSUM;
+            
+            private global::System.Data.DataColumn columnWASTSKZ;
+            
+            private global::System.Data.DataColumn columnWASTSART;
+            
+            private global::System.Data.DataColumn columnWASTSAUF;
+            
+            private global::System.Data.DataColumn columnWASTSLG;
+            
+            private global::System.Data.DataColumn columnWASTSBRT;
+            
+            private global::System.Data.DataColumn columnWASTSDKZ;
+            
+            private global::System.Data.DataColumn columnWAFILLER1;
+            
+            private global::System.Data.DataColumn columnWAVOLU;
+            
+            private global::System.Data.DataColumn columnWAANAB;
+            
+            private global::System.Data.DataColumn columnWAALBIS;
+            
+            private global::System.Data.DataColumn columnWAPLGRP;
+            
+            private global::System.Data.DataColumn columnWAPRODH;
+            
+            private global::System.Data.DataColumn columnWAMATKL;
+            
+            private global::System.Data.DataColumn columnWAPMGRP;
+            
+            private global::System.Data.DataColumn columnWAPRFSCHL;
+            
+            private global::System.Data.DataColumn columnWAKAART;
+            
+            private global::System.Data.DataColumn columnWAKAVAR;
+            
+            private global::System.Data.DataColumn columnWAKASTD;
+            
+            private global::System.Data.DataColumn columnWAKAZGRP;
+            
+            private global::System.Data.DataColumn columnWAKAPRGRPN1;
+            
+            private global::System.Data.DataColumn columnWAKAPRGRPN2;
+            
+            private global::System.Data.DataColumn columnWAKAPRGRPN3;
+            
+            private global::System.Data.DataColumn columnWAKAAGRA;
+            
+            private global::System.Data.DataColumn columnWAKAAGRP;
+            
+            private global::System.Data.DataColumn columnWAZWTWAHL;
+            
+            private global::System.Data.DataColumn columnWAVERL;
+            
+            private global::System.Data.DataColumn columnWAABR;
+            
+            private global::System.Data.DataColumn columnWAABRTOL;
+            
+            private global::System.Data.DataColumn columnWAKABRT;
+            
+            private global::System.Data.DataColumn columnWARKABRTOL;
+            
+            private global::System.Data.DataColumn columnWAFKABRTOL;
+            
+            private global::System.Data.DataColumn columnWAMATKTO;
+            
+            private global::System.Data.DataColumn columnWAKTO1;
+            
+            private global::System.Data.DataColumn columnWAGV;
+            
+            private global::System.Data.DataColumn columnWAKBON;
+            
+            private global::System.Data.DataColumn columnWAMGKMM;
+            
+            private global::System.Data.DataColumn columnWAMEZ;
+            
+            private global::System.Data.DataColumn columnWAWAG;
+            
+            private global::System.Data.DataColumn columnWABKLAS;
+            
+            private global::System.Data.DataColumn columnWABWPLAN;
+            
+            private global::System.Data.DataColumn columnWAEKGRP;
+            
+            private global::System.Data.DataColumn columnWABSTME;
+            
+            private global::System.Data.DataColumn columnWAVABME;
+            
+            private global::System.Data.DataColumn columnWAEKWSL;
+            
+            private global::System.Data.DataColumn columnWALIEFNR;
+            
+            private global::System.Data.DataColumn columnWAEG;
+            
+            private global::System.Data.DataColumn columnWABON;
+            
+            private global::System.Data.DataColumn columnWAKUNDE;
+            
+            private global::System.Data.DataColumn columnWALOHNW;
+            
+            private global::System.Data.DataColumn columnWALOHNA;
+            
+            private global::System.Data.DataColumn columnWASCHLIAUF;
+            
+            private global::System.Data.DataColumn columnWAPFCODE;
+            
+            private global::System.Data.DataColumn columnWAAUFKZ;
+            
+            private global::System.Data.DataColumn columnWAMRKM1;
+            
+            private global::System.Data.DataColumn columnWAMRKM2;
+            
+            private global::System.Data.DataColumn columnWAMRKM3;
+            
+            private global::System.Data.DataColumn columnWAMRKM4;
+            
+            private global::System.Data.DataColumn columnWAMRKM5;
+            
+            private global::System.Data.DataColumn columnWAESACHB;
+            
+            private global::System.Data.DataColumn columnWAESACHBKZ;
+            
+            private global::System.Data.DataColumn columnWAFBGRLFM;
+            
+            private global::System.Data.DataColumn columnWAPRUEFKZ;
+            
+            private global::System.Data.DataColumn columnWAPRUEFBEN;
+            
+            private global::System.Data.DataColumn columnWAPRUEFDAT;
+            
+            private global::System.Data.DataColumn columnWARAVGRP;
+            
+            private global::System.Data.DataColumn columnWATAX;
+            
+            private global::System.Data.DataColumn columnWAPARTBA;
+            
+            private global::System.Data.DataColumn columnWAFDDIF;
+            
+            private global::System.Data.DataColumn columnWAFILLER2;
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -1131,6 +1727,18 @@ namespace VELNONIX {
                 this.columnWAFDDIF.AllowDBNull = true;
                 this.columnWAFILLER2.AllowDBNull = true;
                 this.columnWAFILLER2.MaxLength = 54;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class WASTAMMRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal WASTAMMRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }

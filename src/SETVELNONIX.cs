@@ -22,6 +22,256 @@ namespace VELNONIX {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ABPOSDataTable : global::System.Data.TypedTableBase<ABPOSRow> {
             
+            private global::System.Data.DataColumn columnSALESREPLAY;
+            
+            private global::System.Data.DataColumn columnSBEAMDATE;
+            
+            private global::System.Data.DataColumn columnGPBORDER;
+            
+            private global::System.Data.DataColumn columnVKPZUGET;
+            
+            private global::System.Data.DataColumn columnVKPRESERV;
+            
+            private global::System.Data.DataColumn columnBMBEM;
+            
+            private global::System.Data.DataColumn columnWEFTYARNSTATUS;
+            
+            private global::System.Data.DataColumn columnABPWVDAT;
+            
+            private global::System.Data.DataColumn columnVWBEAMDIFF;
+            
+            private global::System.Data.DataColumn columnVWBEAMDIFPEC;
+            
+            private global::System.Data.DataColumn columnFNGRSHRINK;
+            
+            private global::System.Data.DataColumn columnABEAMNO;
+            
+            private global::System.Data.DataColumn columnARTICLE;
+            
+            private global::System.Data.DataColumn columnVKPAUFNUM;
+            
+            private global::System.Data.DataColumn columnVKPAUFKRS;
+            
+            private global::System.Data.DataColumn columnVKPAUFLFD;
+            
+            private global::System.Data.DataColumn columnVKPAUFPOS;
+            
+            private global::System.Data.DataColumn columnVKPPOSTYP;
+            
+            private global::System.Data.DataColumn columnVKPNEUDAT;
+            
+            private global::System.Data.DataColumn columnVKPAENDDAT;
+            
+            private global::System.Data.DataColumn columnVKPLIEFTERM;
+            
+            private global::System.Data.DataColumn columnKDKUNDNA;
+            
+            private global::System.Data.DataColumn columnVKPMENGE1;
+            
+            private global::System.Data.DataColumn columnSTDBATCHNO;
+            
+            private global::System.Data.DataColumn columnVKPWUTERM;
+            
+            private global::System.Data.DataColumn columnABARESMG;
+            
+            private global::System.Data.DataColumn columnWBAUFKRS;
+            
+            private global::System.Data.DataColumn columnWBAUFLFD;
+            
+            private global::System.Data.DataColumn columnWBAUFPOS;
+            
+            private global::System.Data.DataColumn columnGREEDNO;
+            
+            private global::System.Data.DataColumn columnGREIGEPLANLENGTH;
+            
+            private global::System.Data.DataColumn columnFPLANLENG;
+            
+            private global::System.Data.DataColumn columnFACTLENG;
+            
+            private global::System.Data.DataColumn columnVWFARBE;
+            
+            private global::System.Data.DataColumn columnGWEFTDEN;
+            
+            private global::System.Data.DataColumn columnBEAMALENG;
+            
+            private global::System.Data.DataColumn columnVWDIFFAP;
+            
+            private global::System.Data.DataColumn columnVWORDERNUM;
+            
+            private global::System.Data.DataColumn columnACTWEAVEIN;
+            
+            private global::System.Data.DataColumn columnSPRODUCER;
+            
+            private global::System.Data.DataColumn columnFPRODUCER;
+            
+            private global::System.Data.DataColumn columnGPRODUCER;
+            
+            private global::System.Data.DataColumn columnLSNAME1;
+            
+            private global::System.Data.DataColumn columnYPRODUCER;
+            
+            private global::System.Data.DataColumn columnABPERLKZ;
+            
+            private global::System.Data.DataColumn columnABPERLDAT;
+            
+            private global::System.Data.DataColumn columnYSTARTDATE;
+            
+            private global::System.Data.DataColumn columnYARNUSAGE;
+            
+            private global::System.Data.DataColumn columnSBEAMNO;
+            
+            private global::System.Data.DataColumn columnFREMARK;
+            
+            private global::System.Data.DataColumn columnGLOOMNUM;
+            
+            private global::System.Data.DataColumn columnPLANFNVWDIFF;
+            
+            private global::System.Data.DataColumn columnGRVWDIFF;
+            
+            private global::System.Data.DataColumn columnFNGRDIFF;
+            
+            private global::System.Data.DataColumn columnSBEAMLENG;
+            
+            private global::System.Data.DataColumn columnGSTARTDATE;
+            
+            private global::System.Data.DataColumn columnSENDDATE;
+            
+            private global::System.Data.DataColumn columnGRALENG;
+            
+            private global::System.Data.DataColumn columnGWEFTINFO;
+            
+            private global::System.Data.DataColumn columnGWARPYARNINFO;
+            
+            private global::System.Data.DataColumn columnABPART;
+            
+            private global::System.Data.DataColumn columnABPVAR;
+            
+            private global::System.Data.DataColumn columnABPFARBE;
+            
+            private global::System.Data.DataColumn columnABPGROE;
+            
+            private global::System.Data.DataColumn columnWPRODUCER;
+            
+            private global::System.Data.DataColumn columnWEAVINGIN;
+            
+            private global::System.Data.DataColumn columnREMARK2WVIN;
+            
+            private global::System.Data.DataColumn columnSIZEBATCHNO;
+            
+            private global::System.Data.DataColumn columnHLTNUM;
+            
+            private global::System.Data.DataColumn columnGAKG1;
+            
+            private global::System.Data.DataColumn columnGAKG2;
+            
+            private global::System.Data.DataColumn columnGAKG3;
+            
+            private global::System.Data.DataColumn columnGAKG4;
+            
+            private global::System.Data.DataColumn columnGAKG5;
+            
+            private global::System.Data.DataColumn columnGAKG6;
+            
+            private global::System.Data.DataColumn columnGAKG7;
+            
+            private global::System.Data.DataColumn columnVORDERDATE;
+            
+            private global::System.Data.DataColumn columnGAART;
+            
+            private global::System.Data.DataColumn columnGAVAR;
+            
+            private global::System.Data.DataColumn columnGAFARBE;
+            
+            private global::System.Data.DataColumn columnGPSPPART;
+            
+            private global::System.Data.DataColumn columnZUEINTKG;
+            
+            private global::System.Data.DataColumn columnZUNEUDAT;
+            
+            private global::System.Data.DataColumn columnFNVKDIFF;
+            
+            private global::System.Data.DataColumn columnJSPENDDATE;
+            
+            private global::System.Data.DataColumn columnJSAENDDATE;
+            
+            private global::System.Data.DataColumn columnGRPENDDATE;
+            
+            private global::System.Data.DataColumn columnGRAENDDATE;
+            
+            private global::System.Data.DataColumn columnVWAENDDATE;
+            
+            private global::System.Data.DataColumn columnVWPENDDATE;
+            
+            private global::System.Data.DataColumn columnVWPSTARTDATE;
+            
+            private global::System.Data.DataColumn columnYDAENDDATE;
+            
+            private global::System.Data.DataColumn columnYDPENDDATE;
+            
+            private global::System.Data.DataColumn columnWFAENDDATE;
+            
+            private global::System.Data.DataColumn columnWFPENDDATE;
+            
+            private global::System.Data.DataColumn columnFNPENDDATE;
+            
+            private global::System.Data.DataColumn columnFNAENDDATE;
+            
+            private global::System.Data.DataColumn columnREMAINDAYS;
+            
+            private global::System.Data.DataColumn columnSTATUS;
+            
+            private global::System.Data.DataColumn columnABPAUFKRS;
+            
+            private global::System.Data.DataColumn columnABPAUFLFD;
+            
+            private global::System.Data.DataColumn columnABPAUFPOS;
+            
+            private global::System.Data.DataColumn columnFORDERNUM;
+            
+            private global::System.Data.DataColumn columnGISSUEDATE;
+            
+            private global::System.Data.DataColumn columnGPCNUM;
+            
+            private global::System.Data.DataColumn columnGWBORDER;
+            
+            private global::System.Data.DataColumn columnGMETER;
+            
+            private global::System.Data.DataColumn columnABPLIEFDAT;
+            
+            private global::System.Data.DataColumn columnABPSTARTDAT;
+            
+            private global::System.Data.DataColumn columnFGETDATE;
+            
+            private global::System.Data.DataColumn columnFPCNUM;
+            
+            private global::System.Data.DataColumn columnFMETER;
+            
+            private global::System.Data.DataColumn columnFGWASTAGE;
+            
+            private global::System.Data.DataColumn columnFFINISH;
+            
+            private global::System.Data.DataColumn columnREMARK;
+            
+            private global::System.Data.DataColumn columnABPSOLLMENGE1;
+            
+            private global::System.Data.DataColumn columnABPSOLLMENGE5;
+            
+            private global::System.Data.DataColumn columnABPSOLLMENGE8;
+            
+            private global::System.Data.DataColumn columnABPRESMGE;
+            
+            private global::System.Data.DataColumn columnABPRESSTK;
+            
+            private global::System.Data.DataColumn columnABPZUGET;
+            
+            private global::System.Data.DataColumn columnABPAUFART;
+            
+            private global::System.Data.DataColumn columnABPZUGSTK;
+            
+            private global::System.Data.DataColumn columnJSPLANDATE;
+            
+            private global::System.Data.DataColumn columnJSACTDATE;
+            
             /// <summary>
             /// Builds every column of the table and then gives each a default value. Columns are
             /// added in a fixed order, and that order sets each column's ordinal. Code that reads
@@ -478,6 +728,18 @@ namespace VELNONIX {
                 // positive number.
                 this.columnJSPLANDATE.DefaultValue = ((decimal)(0));
                 this.columnJSACTDATE.DefaultValue = ((decimal)(0));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ABPOSRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ABPOSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }

@@ -6,18 +6,10 @@ namespace VELNONIX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETVELNONIX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVELNONIX : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VKPOSDataTable : global::System.Data.TypedTableBase<VKPOSRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1448,6 +1440,18 @@ namespace VELNONIX {
                 this.columnVKPMAINPROG.MaxLength = 8;
                 this.columnVKPFILLER2.AllowDBNull = true;
                 this.columnVKPFILLER2.MaxLength = 28;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class VKPOSRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal VKPOSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }
