@@ -675,6 +675,15 @@ namespace VELNONIX {
                 xs.Add(dsSchema);
                 return type;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BHSATZDataTable() {
+                this.TableName = "BHSATZ";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

@@ -482,6 +482,15 @@ namespace VELNONIX {
                 xs.Add(dsSchema);
                 return type;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WDECKDataTable() {
+                this.TableName = "WDECK";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
         }
 
         /// <summary>

@@ -480,6 +480,15 @@ namespace VELNONIX {
                 xs.Add(dsSchema);
                 return type;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSSATZDataTable() {
+                this.TableName = "BSSATZ";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
         }
         
         /// <summary>

@@ -621,6 +621,15 @@ namespace VELNONIX {
                 xs.Add(dsSchema);
                 return type;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WASTGADataTable() {
+                this.TableName = "WASTGA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
         }
         
         /// <summary>
@@ -727,6 +736,201 @@ namespace VELNONIX {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event WASTKERowChangeEventHandler WASTKERowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WASTKEDataTable() {
+                this.TableName = "WASTKE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnWAKMANDANT = new global::System.Data.DataColumn("WAKMANDANT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKMANDANT);
+                this.columnWAKKUNDNR = new global::System.Data.DataColumn("WAKKUNDNR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKUNDNR);
+                this.columnWAKWERK = new global::System.Data.DataColumn("WAKWERK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKWERK);
+                this.columnWAKABT = new global::System.Data.DataColumn("WAKABT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKABT);
+                this.columnWAKART = new global::System.Data.DataColumn("WAKART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKART);
+                this.columnWAKVAR = new global::System.Data.DataColumn("WAKVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVAR);
+                this.columnWAKWCOL = new global::System.Data.DataColumn("WAKWCOL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKWCOL);
+                this.columnWAKPOS = new global::System.Data.DataColumn("WAKPOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKPOS);
+                this.columnWAKKART = new global::System.Data.DataColumn("WAKKART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKART);
+                this.columnWAKKVAR = new global::System.Data.DataColumn("WAKKVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKVAR);
+                this.columnWAKKFARBE = new global::System.Data.DataColumn("WAKKFARBE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKFARBE);
+                this.columnWAKBAUMKZ = new global::System.Data.DataColumn("WAKBAUMKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKBAUMKZ);
+                this.columnWAKVERWEN = new global::System.Data.DataColumn("WAKVERWEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVERWEN);
+                this.columnWAKANZBA = new global::System.Data.DataColumn("WAKANZBA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKANZBA);
+                this.columnWAKDIVISOR = new global::System.Data.DataColumn("WAKDIVISOR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKDIVISOR);
+                this.columnWAKEAFAKTM = new global::System.Data.DataColumn("WAKEAFAKTM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEAFAKTM);
+                this.columnWAKEAFAKTR = new global::System.Data.DataColumn("WAKEAFAKTR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEAFAKTR);
+                this.columnWAKDISPOKZ = new global::System.Data.DataColumn("WAKDISPOKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKDISPOKZ);
+                this.columnWAKSTBR = new global::System.Data.DataColumn("WAKSTBR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSTBR);
+                this.columnWAKLLEIST = new global::System.Data.DataColumn("WAKLLEIST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKLLEIST);
+                this.columnWAKRLEIST = new global::System.Data.DataColumn("WAKRLEIST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKRLEIST);
+                this.columnWAKRBEM = new global::System.Data.DataColumn("WAKRBEM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKRBEM);
+                this.columnWAKNET = new global::System.Data.DataColumn("WAKNET", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKNET);
+                this.columnWAKBRUT = new global::System.Data.DataColumn("WAKBRUT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKBRUT);
+                this.columnWAKROSTA = new global::System.Data.DataColumn("WAKROSTA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKROSTA);
+                this.columnWAKSBSTUE = new global::System.Data.DataColumn("WAKSBSTUE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSBSTUE);
+                this.columnWAKEARUE = new global::System.Data.DataColumn("WAKEARUE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEARUE);
+                this.columnWAKSTICH = new global::System.Data.DataColumn("WAKSTICH", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSTICH);
+                this.columnWAKSCHIEART = new global::System.Data.DataColumn("WAKSCHIEART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSCHIEART);
+                this.columnWAKSCHIENE = new global::System.Data.DataColumn("WAKSCHIENE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSCHIENE);
+                this.columnWAKLAENG = new global::System.Data.DataColumn("WAKLAENG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKLAENG);
+                this.columnWAKEINL = new global::System.Data.DataColumn("WAKEINL", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEINL);
+                this.columnWAKSPANNV = new global::System.Data.DataColumn("WAKSPANNV", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSPANNV);
+                this.columnWAKSPANNB = new global::System.Data.DataColumn("WAKSPANNB", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSPANNB);
+                this.columnWAKSPANNF = new global::System.Data.DataColumn("WAKSPANNF", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSPANNF);
+                this.columnWAKVERSATZ = new global::System.Data.DataColumn("WAKVERSATZ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVERSATZ);
+                this.columnWAKVARKZ = new global::System.Data.DataColumn("WAKVARKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVARKZ);
+                this.columnWAKFILLER = new global::System.Data.DataColumn("WAKFILLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKFILLER);
+                this.columnWAKAENZL = new global::System.Data.DataColumn("WAKAENZL", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKAENZL);
+                this.columnWAKAENB = new global::System.Data.DataColumn("WAKAENB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKAENB);
+                this.columnWAKAEND = new global::System.Data.DataColumn("WAKAEND", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKAEND);
+                this.columnWAKNEUB = new global::System.Data.DataColumn("WAKNEUB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKNEUB);
+                this.columnWAKNEUD = new global::System.Data.DataColumn("WAKNEUD", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKNEUD);
+                this.columnWAKMANDANT.MaxLength = 2;
+                this.columnWAKKUNDNR.MaxLength = 8;
+                this.columnWAKWERK.MaxLength = 3;
+                this.columnWAKABT.MaxLength = 3;
+                this.columnWAKART.MaxLength = 20;
+                this.columnWAKVAR.MaxLength = 2;
+                this.columnWAKWCOL.MaxLength = 10;
+                this.columnWAKPOS.MaxLength = 2;
+                this.columnWAKKART.MaxLength = 20;
+                this.columnWAKKVAR.MaxLength = 3;
+                this.columnWAKKFARBE.MaxLength = 10;
+                this.columnWAKBAUMKZ.MaxLength = 1;
+                this.columnWAKVERWEN.MaxLength = 1;
+                this.columnWAKANZBA.MaxLength = 2;
+                this.columnWAKDISPOKZ.MaxLength = 1;
+                this.columnWAKROSTA.MaxLength = 1;
+                this.columnWAKSPANNF.MaxLength = 2;
+                this.columnWAKVARKZ.MaxLength = 1;
+                this.columnWAKAENB.MaxLength = 8;
+                this.columnWAKNEUB.MaxLength = 8;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new WASTKERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(WASTKERow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                SETVELNONIX ds = new SETVELNONIX();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "WASTKEDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
