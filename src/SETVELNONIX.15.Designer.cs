@@ -1364,6 +1364,24 @@ namespace VELNONIX {
                 xs.Add(dsSchema);
                 return type;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.HRSTAMMRowDeleted != null)) {
+                    this.HRSTAMMRowDeleted(this, new HRSTAMMRowChangeEvent(((HRSTAMMRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.HRSTAMMRowDeleting != null)) {
+                    this.HRSTAMMRowDeleting(this, new HRSTAMMRowChangeEvent(((HRSTAMMRow)(e.Row)), e.Action));
+                }
+            }
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

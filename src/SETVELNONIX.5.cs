@@ -110,6 +110,36 @@ namespace VELNONIX {
             private ABKOPFRowChangeEventHandler ef;
             
             private ABKOPFRowChangeEventHandler eg;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ABKOPFRowChangeEventHandler ABKOPFRowChanging {
+                add {
+                    this.ed += value;
+                }
+                remove {
+                    this.ed -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ABKOPFRowChangeEventHandler ABKOPFRowChanged {
+                add {
+                    this.ee += value;
+                }
+                remove {
+                    this.ee -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ABKOPFRowChangeEventHandler ABKOPFRowDeleting {
+                add {
+                    this.ef += value;
+                }
+                remove {
+                    this.ef -= value;
+                }
+            }
 
             /// <summary>
             /// Subscriptions go straight to the backing delegate. Adding the same handler twice
