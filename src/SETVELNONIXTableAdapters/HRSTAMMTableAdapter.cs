@@ -1,5 +1,324 @@
 namespace VELNONIX.SETVELNONIXTableAdapters {
     public partial class HRSTAMMTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::Npgsql.NpgsqlDataAdapter _adapter;
+        
+        private global::Npgsql.NpgsqlConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::Npgsql.NpgsqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal global::Npgsql.NpgsqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::Npgsql.NpgsqlDataAdapter();
+            this._adapter.InsertCommand = new global::Npgsql.NpgsqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO HRSTAMM (HRMANDANT, HRITPNR, HRNEUB, HRNEUD, HRAENB, HRAEND, HRAENZL, HRBENID, HRPNR, " + 
+                "HRSPRKZ, HRANREDE, HRVNAME, HRNNAME, HRSTRASSE, HRZUSATZ, HRLAND, HRPLZ, HRORT, HRBZ, HRBZBEZ, " + 
+                "HRCOUNTY, HRCITY, HRPTEL, HRDFAX, HRPHANDY, HRDHANDY, HRDMAILADR, HRDTELH, HRDTELD, HRSANGEH, " + 
+                "HRSACHBE, HRGEBDAT, HRGEBORT, HRGEBLAND, HRSEX, HRGNAME, HRAUFERL, HRARBERL, HRARTERL, HRFSKL1, " + 
+                "HRFSKL2, HRFSKL3, HRFSKL4, HRFSKL5, HRFSKL6, HRFSENTVON, HRFSENTBIS, HRAUSBSCHN1, HRAUSB1, " + 
+                "HRABSCHL1, HRAUSBSCHN2, HRAUSB2, HRABSCHL2, HRAUSBSCHN3, HRAUSB3, HRABSCHL3, HRSPRKNT1, HRSPRKNT2, " + 
+                "HRSPRKNT3, HRSPRKNT4, HRSPRKNT5, HRBLZ, HRBKNAME, HRKONTONR, HRZART, HRPASSW, HRPGDATB, HRBERST, " + 
+                "HRBGRP, HRMGRP, HRESPRKZ, HRBTRKZ, HRMGKZ, HRMGUKZ, HRDATKZ, HRZEITKZ, HRVTR, HRDVTRV, HRDVTRB, " + 
+                "HRFSTAND, HRANZKDR, HRKONFES, HRSTKARTE, HRFINANZ, HRAUSGEM, HRKIRCHEST, HRKSTEHE, HRFSBESCH, " + 
+                "HRVOREHE, HRNACHEHE, HRSTKL, HRSTNR1, HRSTNR2, HRSTNR3, HRSZVNR, HRSZVGEB, HRSZVZT, HRPGSZV, " + 
+                "HRBTGRPKZ, HRBNR, HRKVKS, HRKVNR, HRPVKS, HRPVNR, HREINTDAT, HRREINTDAT, HRVAUSTRIT, HRLAUSTRIT, " + 
+                "HRUNTERBV1, HRUNTERBB1, HRUNTERBG1, HRUNTERBV2, HRUNTERBB2, HRUNTERBG2, HRUNTERBV3, HRUNTERBB3, " + 
+                "HRUNTERBG3, HRUNTERBV4, HRUNTERBB4, HRUNTERBG4, HRUNTERBV5, HRUNTERBB5, HRUNTERBG5, HRBVERH, " + 
+                "HRRENTZT, HRPERSGRP, HRFORGRP, HRLBEFAM, HRPOSITION, HRWERK, HRABTEIL, HRNRSTP, HRSACHG, HRSTELLE, " + 
+                "HRSTKSTKRS, HRSTKST, HRKSTKRS1, HRKST1, HRANTEIL1, HRFUNKT1, HRKSTKRS2, HRKST2, HRANTEIL2, HRFUNKT2, " + 
+                "HRKSTKRS3, HRKST3, HRANTEIL3, HRFUNKT3, HRKSTKRS4, HRKST4, HRANTEIL4, HRFUNKT4, HRKSTKRS5, HRKST5, " + 
+                "HRANTEIL5, HRFUNKT5, HRKSTKRS6, HRKST6, HRANTEIL6, HRFUNKT6, HRARBZT, HRPROBEZT, HRANZABMA, HRLABMA, " + 
+                "HRKGANZTWM, HRKGKZTWM, HRKGENDE, HRKGTAM, HRKGGRN, HRTRFVTG, HRTRFGRP, HRLOHNF, HRLOHNGRP, HRDSPART, " + 
+                "HRGEFAKL, HRSTEMKNR, HRURLLFDJ, HRURLBTAG, HRRESTURL, HRFLOHNART, HRABSCHLAG, HRHHGRP, HRLGRATIAM, " + 
+                "HRLGRATHWE, HRTBLZG, HRGLEITZT, HRTEILZT, HRATEILZT, HRATZAUF, HRATZAUFNT, HRATZUNT, HRUGRZPDG, " + 
+                "HRBEHINSTZ, HRBEHINZT, HRBIHINBIS, HRKFZFM, HRKFZKZ, HRKFZTYP, HRPKFZGG, HRFAHRBUCH, HRKFZABART, " + 
+                "HRSPARVT, HRARBGANT, HRBTRATMIT, HRFGBTRAT, HRHARB, HRGWMIT, HRGWERK, HRMSTZVON, HRMSTZBIS, " + 
+                "HRMSFSUBIS, HRSAPCONNECT, HRSAPMANDANT, HRAUSWEIS, HRAUSWEISVER, HRLIZTYP, HRPASSWABLT, HRPASSWABLD, " + 
+                "HRSAPBENIDKZ, HRSAPBENID, HRFILLER) VALUES (@HRMANDANT, @HRITPNR, @HRNEUB, @HRNEUD, @HRAENB, " + 
+                "@HRAEND, @HRAENZL, @HRBENID, @HRPNR, @HRSPRKZ, @HRANREDE, @HRVNAME, @HRNNAME, @HRSTRASSE, @HRZUSATZ, " + 
+                "@HRLAND, @HRPLZ, @HRORT, @HRBZ, @HRBZBEZ, @HRCOUNTY, @HRCITY, @HRPTEL, @HRDFAX, @HRPHANDY, " + 
+                "@HRDHANDY, @HRDMAILADR, @HRDTELH, @HRDTELD, @HRSANGEH, @HRSACHBE, @HRGEBDAT, @HRGEBORT, @HRGEBLAND, " + 
+                "@HRSEX, @HRGNAME, @HRAUFERL, @HRARBERL, @HRARTERL, @HRFSKL1, @HRFSKL2, @HRFSKL3, @HRFSKL4, @HRFSKL5, " + 
+                "@HRFSKL6, @HRFSENTVON, @HRFSENTBIS, @HRAUSBSCHN1, @HRAUSB1, @HRABSCHL1, @HRAUSBSCHN2, @HRAUSB2, " + 
+                "@HRABSCHL2, @HRAUSBSCHN3, @HRAUSB3, @HRABSCHL3, @HRSPRKNT1, @HRSPRKNT2, @HRSPRKNT3, @HRSPRKNT4, " + 
+                "@HRSPRKNT5, @HRBLZ, @HRBKNAME, @HRKONTONR, @HRZART, @HRPASSW, @HRPGDATB, @HRBERST, @HRBGRP, @HRMGRP, " + 
+                "@HRESPRKZ, @HRBTRKZ, @HRMGKZ, @HRMGUKZ, @HRDATKZ, @HRZEITKZ, @HRVTR, @HRDVTRV, @HRDVTRB, @HRFSTAND, " + 
+                "@HRANZKDR, @HRKONFES, @HRSTKARTE, @HRFINANZ, @HRAUSGEM, @HRKIRCHEST, @HRKSTEHE, @HRFSBESCH, " + 
+                "@HRVOREHE, @HRNACHEHE, @HRSTKL, @HRSTNR1, @HRSTNR2, @HRSTNR3, @HRSZVNR, @HRSZVGEB, @HRSZVZT, " + 
+                "@HRPGSZV, @HRBTGRPKZ, @HRBNR, @HRKVKS, @HRKVNR, @HRPVKS, @HRPVNR, @HREINTDAT, @HRREINTDAT, " + 
+                "@HRVAUSTRIT, @HRLAUSTRIT, @HRUNTERBV1, @HRUNTERBB1, @HRUNTERBG1, @HRUNTERBV2, @HRUNTERBB2, " + 
+                "@HRUNTERBG2, @HRUNTERBV3, @HRUNTERBB3, @HRUNTERBG3, @HRUNTERBV4, @HRUNTERBB4, @HRUNTERBG4, " + 
+                "@HRUNTERBV5, @HRUNTERBB5, @HRUNTERBG5, @HRBVERH, @HRRENTZT, @HRPERSGRP, @HRFORGRP, @HRLBEFAM, " + 
+                "@HRPOSITION, @HRWERK, @HRABTEIL, @HRNRSTP, @HRSACHG, @HRSTELLE, @HRSTKSTKRS, @HRSTKST, @HRKSTKRS1, " + 
+                "@HRKST1, @HRANTEIL1, @HRFUNKT1, @HRKSTKRS2, @HRKST2, @HRANTEIL2, @HRFUNKT2, @HRKSTKRS3, @HRKST3, " + 
+                "@HRANTEIL3, @HRFUNKT3, @HRKSTKRS4, @HRKST4, @HRANTEIL4, @HRFUNKT4, @HRKSTKRS5, @HRKST5, @HRANTEIL5, " + 
+                "@HRFUNKT5, @HRKSTKRS6, @HRKST6, @HRANTEIL6, @HRFUNKT6, @HRARBZT, @HRPROBEZT, @HRANZABMA, @HRLABMA, " + 
+                "@HRKGANZTWM, @HRKGKZTWM, @HRKGENDE, @HRKGTAM, @HRKGGRN, @HRTRFVTG, @HRTRFGRP, @HRLOHNF, @HRLOHNGRP, " + 
+                "@HRDSPART, @HRGEFAKL, @HRSTEMKNR, @HRURLLFDJ, @HRURLBTAG, @HRRESTURL, @HRFLOHNART, @HRABSCHLAG, " + 
+                "@HRHHGRP, @HRLGRATIAM, @HRLGRATHWE, @HRTBLZG, @HRGLEITZT, @HRTEILZT, @HRATEILZT, @HRATZAUF, " + 
+                "@HRATZAUFNT, @HRATZUNT, @HRUGRZPDG, @HRBEHINSTZ, @HRBEHINZT, @HRBIHINBIS, @HRKFZFM, @HRKFZKZ, " + 
+                "@HRKFZTYP, @HRPKFZGG, @HRFAHRBUCH, @HRKFZABART, @HRSPARVT, @HRARBGANT, @HRBTRATMIT, @HRFGBTRAT, " + 
+                "@HRHARB, @HRGWMIT, @HRGWERK, @HRMSTZVON, @HRMSTZBIS, @HRMSFSUBIS, @HRSAPCONNECT, @HRSAPMANDANT, " + 
+                "@HRAUSWEIS, @HRAUSWEISVER, @HRLIZTYP, @HRPASSWABLT, @HRPASSWABLD, @HRSAPBENIDKZ, @HRSAPBENID, " + 
+                "@HRFILLER)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRMANDANT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRMANDANT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRITPNR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRITPNR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRNEUB", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRNEUB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRNEUD", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRNEUD"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAENB", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRAENB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAEND", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRAEND"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAENZL", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRAENZL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBENID", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRBENID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPNR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRPNR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSPRKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSPRKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANREDE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRANREDE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRVNAME", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRVNAME"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRNNAME", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRNNAME"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTRASSE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRSTRASSE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRZUSATZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRZUSATZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLAND", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRLAND"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPLZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 12, "HRPLZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRORT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRORT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRBZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBZBEZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 13, "HRBZBEZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRCOUNTY", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRCOUNTY"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRCITY", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRCITY"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPTEL", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRPTEL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDFAX", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRDFAX"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPHANDY", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRPHANDY"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDHANDY", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRDHANDY"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDMAILADR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 100, "HRDMAILADR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDTELH", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRDTELH"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDTELD", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRDTELD"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSANGEH", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRSANGEH"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSACHBE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRSACHBE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGEBDAT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRGEBDAT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGEBORT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRGEBORT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGEBLAND", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRGEBLAND"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSEX", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSEX"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGNAME", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRGNAME"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUFERL", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRAUFERL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRARBERL", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRARBERL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRARTERL", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRARTERL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSKL1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRFSKL1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSKL2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRFSKL2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSKL3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRFSKL3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSKL4", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRFSKL4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSKL5", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRFSKL5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSKL6", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRFSKL6"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSENTVON", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRFSENTVON"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSENTBIS", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRFSENTBIS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSBSCHN1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRAUSBSCHN1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSB1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRAUSB1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRABSCHL1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRABSCHL1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSBSCHN2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRAUSBSCHN2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSB2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRAUSB2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRABSCHL2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRABSCHL2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSBSCHN3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRAUSBSCHN3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSB3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRAUSB3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRABSCHL3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRABSCHL3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSPRKNT1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSPRKNT1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSPRKNT2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSPRKNT2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSPRKNT3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSPRKNT3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSPRKNT4", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSPRKNT4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSPRKNT5", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSPRKNT5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBLZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRBLZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBKNAME", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRBKNAME"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKONTONR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 12, "HRKONTONR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRZART", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRZART"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPASSW", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRPASSW"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPGDATB", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRPGDATB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBERST", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRBERST"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBGRP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRBGRP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRMGRP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRMGRP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRESPRKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRESPRKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBTRKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRBTRKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRMGKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRMGKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRMGUKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRMGUKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDATKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRDATKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRZEITKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRZEITKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRVTR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRVTR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDVTRV", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRDVTRV"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDVTRB", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRDVTRB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSTAND", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRFSTAND"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANZKDR", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANZKDR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKONFES", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKONFES"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTKARTE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 15, "HRSTKARTE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFINANZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRFINANZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSGEM", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRAUSGEM"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKIRCHEST", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRKIRCHEST"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKSTEHE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRKSTEHE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFSBESCH", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRFSBESCH"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRVOREHE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRVOREHE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRNACHEHE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRNACHEHE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTKL", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSTKL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTNR1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRSTNR1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTNR2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRSTNR2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTNR3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRSTNR3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSZVNR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRSZVNR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSZVGEB", global::NpgsqlTypes.NpgsqlDbType.Varchar, 6, "HRSZVGEB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSZVZT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRSZVZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPGSZV", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRPGSZV"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBTGRPKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRBTGRPKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBNR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 10, "HRBNR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKVKS", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRKVKS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKVNR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 15, "HRKVNR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPVKS", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRPVKS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPVNR", global::NpgsqlTypes.NpgsqlDbType.Varchar, 15, "HRPVNR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HREINTDAT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HREINTDAT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRREINTDAT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRREINTDAT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRVAUSTRIT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRVAUSTRIT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLAUSTRIT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRLAUSTRIT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBV1", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBV1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBB1", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBB1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBG1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRUNTERBG1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBV2", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBV2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBB2", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBB2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBG2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRUNTERBG2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBV3", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBV3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBB3", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBB3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBG3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRUNTERBG3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBV4", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBV4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBB4", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBB4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBG4", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRUNTERBG4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBV5", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBV5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBB5", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUNTERBB5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUNTERBG5", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRUNTERBG5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBVERH", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRBVERH"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRRENTZT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRRENTZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPERSGRP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRPERSGRP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFORGRP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRFORGRP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLBEFAM", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRLBEFAM"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPOSITION", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRPOSITION"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRWERK", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRWERK"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRABTEIL", global::NpgsqlTypes.NpgsqlDbType.Varchar, 10, "HRABTEIL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRNRSTP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 6, "HRNRSTP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSACHG", global::NpgsqlTypes.NpgsqlDbType.Varchar, 15, "HRSACHG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTELLE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 6, "HRSTELLE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTKSTKRS", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRSTKSTKRS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTKST", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRSTKST"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKSTKRS1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKSTKRS1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKST1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRKST1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANTEIL1", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANTEIL1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFUNKT1", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRFUNKT1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKSTKRS2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKSTKRS2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKST2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRKST2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANTEIL2", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANTEIL2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFUNKT2", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRFUNKT2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKSTKRS3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKSTKRS3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKST3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRKST3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANTEIL3", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANTEIL3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFUNKT3", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRFUNKT3"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKSTKRS4", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKSTKRS4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKST4", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRKST4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANTEIL4", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANTEIL4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFUNKT4", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRFUNKT4"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKSTKRS5", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKSTKRS5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKST5", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRKST5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANTEIL5", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANTEIL5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFUNKT5", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRFUNKT5"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKSTKRS6", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKSTKRS6"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKST6", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRKST6"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANTEIL6", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANTEIL6"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFUNKT6", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRFUNKT6"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRARBZT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRARBZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPROBEZT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRPROBEZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRANZABMA", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRANZABMA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLABMA", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRLABMA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKGANZTWM", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRKGANZTWM"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKGKZTWM", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRKGKZTWM"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKGENDE", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRKGENDE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKGTAM", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRKGTAM"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKGGRN", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKGGRN"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRTRFVTG", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRTRFVTG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRTRFGRP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRTRFGRP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLOHNF", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRLOHNF"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLOHNGRP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRLOHNGRP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRDSPART", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRDSPART"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGEFAKL", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRGEFAKL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSTEMKNR", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRSTEMKNR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRURLLFDJ", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRURLLFDJ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRURLBTAG", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRURLBTAG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRRESTURL", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRRESTURL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFLOHNART", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRFLOHNART"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRABSCHLAG", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRABSCHLAG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRHHGRP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRHHGRP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLGRATIAM", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRLGRATIAM"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLGRATHWE", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRLGRATHWE"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRTBLZG", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRTBLZG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGLEITZT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRGLEITZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRTEILZT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRTEILZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRATEILZT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRATEILZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRATZAUF", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRATZAUF"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRATZAUFNT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRATZAUFNT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRATZUNT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRATZUNT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRUGRZPDG", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRUGRZPDG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBEHINSTZ", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRBEHINSTZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBEHINZT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRBEHINZT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBIHINBIS", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRBIHINBIS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKFZFM", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRKFZFM"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKFZKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 10, "HRKFZKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKFZTYP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 10, "HRKFZTYP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPKFZGG", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRPKFZGG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFAHRBUCH", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRFAHRBUCH"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRKFZABART", global::NpgsqlTypes.NpgsqlDbType.Varchar, 2, "HRKFZABART"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSPARVT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRSPARVT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRARBGANT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRARBGANT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRBTRATMIT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRBTRATMIT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFGBTRAT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRFGBTRAT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRHARB", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRHARB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGWMIT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRGWMIT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRGWERK", global::NpgsqlTypes.NpgsqlDbType.Varchar, 5, "HRGWERK"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRMSTZVON", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRMSTZVON"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRMSTZBIS", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRMSTZBIS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRMSFSUBIS", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRMSFSUBIS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSAPCONNECT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 40, "HRSAPCONNECT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSAPMANDANT", global::NpgsqlTypes.NpgsqlDbType.Varchar, 3, "HRSAPMANDANT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSWEIS", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRAUSWEIS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRAUSWEISVER", global::NpgsqlTypes.NpgsqlDbType.Varchar, 20, "HRAUSWEISVER"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRLIZTYP", global::NpgsqlTypes.NpgsqlDbType.Varchar, 4, "HRLIZTYP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPASSWABLT", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRPASSWABLT"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRPASSWABLD", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HRPASSWABLD"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSAPBENIDKZ", global::NpgsqlTypes.NpgsqlDbType.Varchar, 1, "HRSAPBENIDKZ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRSAPBENID", global::NpgsqlTypes.NpgsqlDbType.Varchar, 8, "HRSAPBENID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HRFILLER", global::NpgsqlTypes.NpgsqlDbType.Varchar, 97, "HRFILLER"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitConnection() {
+            this._connection = new global::Npgsql.NpgsqlConnection();
+            this._connection.ConnectionString = global::VELNONIX.Properties.Settings.Default.VELNONIXConnectionString;
+        }
 
         /// <summary>
         /// Inserts one row through the adapter's InsertCommand and returns the affected-row count
