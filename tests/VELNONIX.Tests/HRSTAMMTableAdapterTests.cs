@@ -70,13 +70,11 @@ namespace VELNONIX.Tests {
         public void RefusedInsertThrowsAndTheAdapterStillWorks() {
             string pnr = "R" + (DateTime.UtcNow.Ticks % 10000000);
             object[] args = Record(pnr);
-            // Npgsql cuts a string to its parameter's Size (the column's MaxLength), so a string
-            // longer than its column is stored cut; PostgreSQL refuses a NUL character in text.
-            args[IndexOf("HRVNAME")] = "a\0b";
+            args[IndexOf("HRMANDANT")] = "ABC";
             ReadingAdapter adapter = new ReadingAdapter();
 
             TargetInvocationException refused = Assert.Throws<TargetInvocationException>(() => Insert.Invoke(adapter, args));
-            Assert.IsType<PostgresException>(refused.InnerException);
+            Assert.Equal("22001", Assert.IsType<PostgresException>(refused.InnerException).SqlState);
             Assert.Empty(adapter.Select(pnr).Rows);
 
             Assert.Equal(1, Insert.Invoke(adapter, Record(pnr)));
